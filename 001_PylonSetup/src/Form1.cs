@@ -398,6 +398,10 @@ namespace Pylon_Setup
         {
 
         }
+
+        private void Form1_Load(object sender, System.EventArgs e)
+        {
+        }
         #region Log Writing
 
         /// <summary>

@@ -4,7 +4,6 @@ using DevExpress.XtraBars.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraVerticalGrid.Rows;
-using SetupWizard;
 using SetupWizardLib;
 using System;
 using System.Collections.Generic;
@@ -22,7 +21,6 @@ namespace Pylon_Setup
 {
 	public partial class XtraForm1 : DevExpress.XtraEditors.XtraForm
 	{
-		public static List<int> lProducts = new List<int>();		
 		private void tabCompleted_Enter(object sender, EventArgs e)
 		{
 			this.hyperlinkLabelControl1.Text = "<href=http://support.example/ > Online Οδηγίες χρήσης / Διαδικασίες</href>";		

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Net.NetworkInformation;
 using System.ServiceProcess;
 using System.Threading;
-using WelviTo;
-using WelviTo.Responses;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

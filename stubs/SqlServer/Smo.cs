@@ -42,10 +42,20 @@ namespace Microsoft.SqlServer.Management.Common
         }
     }
 
+    public class ServerMessageEventArgs : EventArgs
+    {
+    }
+
     public class ConnectionFailureException : Exception
     {
         public ConnectionFailureException(string message) : base(message) { }
     }
+}
+
+// Imported by the project's files without calling anything in it.
+namespace Microsoft.SqlServer.Management.Smo.Agent
+{
+    internal static class Namespace { }
 }
 
 namespace Microsoft.SqlServer.Management.Smo
