@@ -39,7 +39,7 @@ namespace DevExpress.XtraBars.Docking2010
             Caption = caption;
             Tag = tag;
             this.visible = visible;
-            Button = new Button { Text = caption, AutoSize = true, Visible = visible, Enabled = enabled, ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Margin = new Padding(4) };
+            Button = new PanelButton { Text = caption, AutoSize = true, Visible = visible, Enabled = enabled, ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Margin = new Padding(4) };
             Button.Click += (s, e) => Panel?.RaiseButtonClick(this);
         }
 
@@ -49,6 +49,12 @@ namespace DevExpress.XtraBars.Docking2010
         public string Caption { get; set; }
         public object Tag { get; set; }
         public bool Visible { get { return visible; } set { visible = value; Button.Visible = value; } }
+    }
+
+    // The panel's buttons take no focus, so that the focus stays on the page being shown.
+    internal class PanelButton : Button
+    {
+        public PanelButton() { SetStyle(ControlStyles.Selectable, false); }
     }
 
     public class ButtonEventArgs : EventArgs

@@ -91,12 +91,12 @@ namespace DevExpress.XtraVerticalGrid
             View = View.Details;
             HeaderStyle = ColumnHeaderStyle.None;
             FullRowSelect = true;
-            Columns.Add("", 220);
-            Columns.Add("", 480);
+            Columns.Add("");
+            Columns.Add("");
             Rows = new ChangeCollection<BaseRow>(ShowRows);
         }
 
-        public new ChangeCollection<BaseRow> Rows { get; private set; }
+        public ChangeCollection<BaseRow> Rows { get; private set; }
         public VGridAppearance Appearance { get; } = new VGridAppearance();
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public LayoutViewStyle LayoutStyle { get; set; }
@@ -104,11 +104,14 @@ namespace DevExpress.XtraVerticalGrid
         public VGridOptionsFind OptionsFind { get; } = new VGridOptionsFind();
         public VGridOptionsSelectionAndFocus OptionsSelectionAndFocus { get; } = new VGridOptionsSelectionAndFocus();
         public VGridOptionsView OptionsView { get; } = new VGridOptionsView();
-        public int RecordWidth { get; set; }
-        public int RowHeaderWidth { get { return Columns[0].Width; } set { Columns[0].Width = value; } }
+        // The caption and value columns share the grid's width in the ratio of these two widths.
+        public int RecordWidth { get; set; } = 100;
+        public int RowHeaderWidth { get; set; } = 100;
 
         internal void ShowRows()
         {
+            Columns[0].Width = ClientSize.Width * RowHeaderWidth / (RowHeaderWidth + RecordWidth);
+            Columns[1].Width = ClientSize.Width - Columns[0].Width - 4;
             Items.Clear();
             foreach (BaseRow row in Rows)
             {

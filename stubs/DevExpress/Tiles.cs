@@ -80,7 +80,7 @@ namespace DevExpress.XtraEditors
             Button.Click += (s, e) => ItemClick?.Invoke(this, new TileItemEventArgs(this));
         }
 
-        internal Button Button { get; } = new Button { Size = new Size(180, 120), TextAlign = ContentAlignment.BottomLeft, FlatStyle = FlatStyle.Flat, BackColor = Color.White, ForeColor = Color.Black, Margin = new Padding(6) };
+        internal Button Button { get; } = new Button { TextAlign = ContentAlignment.BottomLeft, FlatStyle = FlatStyle.Flat, BackColor = Color.White, ForeColor = Color.Black, Margin = new Padding(4) };
         public ChangeCollection<TileItemElement> Elements { get; private set; }
         public ChangeCollection<TileItemFrame> Frames { get; } = new ChangeCollection<TileItemFrame>(() => { });
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
@@ -160,7 +160,11 @@ namespace DevExpress.XtraEditors
             {
                 group.Control = this;
                 foreach (TileItem item in group.Items)
+                {
+                    int side = ItemSize > 0 ? ItemSize : 120;
+                    item.Button.Size = new Size(item.ItemSize == TileItemSize.Wide ? Math.Min(2 * side + 8, Width - 24) : side, side);
                     Controls.Add(item.Button);
+                }
             }
         }
     }
