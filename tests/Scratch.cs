@@ -34,7 +34,8 @@ namespace Tests
         public void Dispose()
         {
             Environment.CurrentDirectory = previous;
-            Directory.Delete(Dir, true);
+            // rm, not Directory.Delete: under MONO_IOMAP a folder named with a backslash (media.sh) is not found.
+            System.Diagnostics.Process.Start("rm", "-rf " + Dir).WaitForExit();
         }
     }
 }

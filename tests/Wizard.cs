@@ -77,9 +77,20 @@ namespace Tests
                 if (dialog == null) return;
                 timer.Stop();
                 timer.Dispose();
-                action(dialog);
+                dialog.BeginInvoke(new Action(() => action(dialog)));
             };
             timer.Start();
+        }
+
+        // Pumps the window's messages until the condition holds, for a minute at the most.
+        public static void Until(Func<bool> condition)
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            while (!condition() && clock.Elapsed.TotalSeconds < 60)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
         }
 
         // Clicks the button of the open dialog with this text.

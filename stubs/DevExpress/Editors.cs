@@ -44,8 +44,6 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
-        string text = "";
-
         public LabelControl()
         {
             AutoSize = true;
@@ -61,8 +59,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return text; }
-            set { text = value ?? ""; base.Text = AppearanceObject.PlainText(text); }
+            get { return base.Text; }
+            set { base.Text = AppearanceObject.PlainText(value); }
         }
 
         protected override void OnCreateControl()
@@ -77,7 +75,7 @@ namespace DevExpress.XtraEditors
     // Shows the text of its <href=link>text</href> markup as a link and raises HyperlinkClick with the link.
     public class HyperlinkLabelControl : LinkLabel
     {
-        string text = "", link = "";
+        string link = "";
 
         public HyperlinkLabelControl()
         {
@@ -92,13 +90,12 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return text; }
+            get { return base.Text; }
             set
             {
-                text = value ?? "";
-                var match = System.Text.RegularExpressions.Regex.Match(text, "<href=([^>]*)>");
+                var match = System.Text.RegularExpressions.Regex.Match(value ?? "", "<href=([^>]*)>");
                 link = match.Success ? match.Groups[1].Value.Trim() : "";
-                base.Text = AppearanceObject.PlainText(text).Trim();
+                base.Text = AppearanceObject.PlainText(value).Trim();
             }
         }
 

@@ -1,0 +1,145 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Pylon_Setup;
+using SetupWizardLib;
+using Xunit;
+
+namespace Tests
+{
+    // The install page's chain, run by the wizard on the stand-ins that stubs/media.sh lays.
+    public class InstallTests : Scratch, IDisposable
+    {
+        static readonly string[] Installed = { "/Contoso/extram", "/Contoso/hmisthos" };
+        readonly string records;
+        readonly string oldPath = Environment.GetEnvironmentVariable("PATH");
+
+        public InstallTests()
+        {
+            string top = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+            Process.Start(new ProcessStartInfo("bash", Path.Combine(top, "stubs/media.sh") + " " + Dir) { UseShellExecute = false }).WaitForExit();
+            records = Path.Combine(Dir, "records.log");
+            File.WriteAllText(records, "");
+            Environment.SetEnvironmentVariable("STANDIN_RECORDS", records);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Dir, "bin") + ":" + oldPath);
+            foreach (string folder in Installed) if (Directory.Exists(folder)) Directory.Delete(folder, true);
+        }
+
+        public new void Dispose()
+        {
+            foreach (string folder in Installed) if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            Environment.SetEnvironmentVariable("PATH", oldPath);
+            base.Dispose();
+        }
+
+        string Instance { get { return Path.Combine(Dir, "instances", "EPSILON17"); } }
+        string[] Records { get { return File.ReadAllLines(records); } }
+
+        static string Server(string product)
+        {
+            return XDocumentServer(Path.Combine(product == "Extra" ? "/Contoso/extram/ExtraM.config" : "/Contoso/hmisthos/HyperM.config"));
+        }
+
+        static string XDocumentServer(string config)
+        {
+            return System.Xml.Linq.XDocument.Load(config).Root.Elements().Single(e => e.Attribute("key").Value == "server").Attribute("value").Value;
+        }
+
+        // Ticks the products, picks the install type and presses Install.
+        static Wizard Install(string type, Action<Form> serverDialog, params string[] tiles)
+        {
+            var w = new Wizard();
+            Wizard.OnDialog(d => Wizard.Choose(d, "Αποδοχή"));
+            w.Press("Επόμενο");
+            foreach (string tile in tiles) w.Tile(tile.StartsWith("Hyper") ? "tileControlHyper" : "tileControlExtra", tile);
+            w.Press("Επόμενο");
+            if (serverDialog != null) Wizard.OnDialog(serverDialog);
+            w.Tile("tileControl6", type);
+            w.Field<Button>("btnInstall").PerformClick();
+            Wizard.Pump();
+            return w;
+        }
+
+        static string Caption(Wizard w)
+        {
+            return w.Field<DevExpress.XtraWaitForm.ProgressPanel>("progressPanel1").Caption;
+        }
+
+        [Fact]
+        public void StandaloneInstallsTheInstanceAndEachProductAndCompletes()
+        {
+            using (var w = Install("Αυτόνομος", null, "Extra Μισθοδοσία", "Hyper Μισθοδοσία"))
+            {
+                Assert.Equal("tabFinal", w.PageName);
+                Assert.NotNull(w.Field<PictureBox>("imageSlider1").Image);
+                Wizard.Until(() => w.PageName == "tabCompleted");
+                Assert.Equal("tabCompleted", w.PageName);
+                Assert.Equal(2, w.Form.iSQLState);
+                Assert.Equal("<sa-password>", File.ReadAllText(Path.Combine(Instance, "sa.login")));
+                Assert.Equal("backup of misthos\n", File.ReadAllText(Path.Combine(Instance, "misthos.mdf")));
+                Assert.Equal("backup of HyperM\n", File.ReadAllText(Path.Combine(Instance, "HyperM.mdf")));
+                Assert.Equal(Environment.MachineName + "\\EPSILON17", Server("Extra"));
+                Assert.Equal(Environment.MachineName + "\\EPSILON17", Server("Hyper"));
+                Assert.Contains("netsh advfirewall firewall add rule name=Open Port 1433 EPSILON17 dir=in action=allow protocol=TCP localport=1433", Records);
+                Assert.Equal(new[] { "setup /S /D=Contosoextram", "setup /S /D=Contosohmisthos" }, Records.Where(r => r.StartsWith("setup")));
+                Assert.Equal(2, Records.Count(r => r.StartsWith("pre_hebp /S")));
+                Assert.False(w.Shows("Πίσω") || w.Shows("Επόμενο") || w.Shows("Έξοδος"));
+                Assert.Equal("Online Οδηγίες χρήσης / Διαδικασίες", w.Field<Control>("hyperlinkLabelControl1").Text);
+            }
+        }
+
+        [Fact]
+        public void AFailedInstanceInstallStopsTheChain()
+        {
+            File.Delete(Path.Combine(Dir, "res", "SQLEXPR_x86_ENU.exe"));
+            using (var w = Install("Αυτόνομος", null, "Extra Μισθοδοσία"))
+            {
+                Wizard.Until(() => Caption(w).StartsWith("Η εγκατάσταση του SQL Server δεν ολοκληρώθηκε"));
+                Wizard.Pump();
+                Assert.Equal(4, w.Form.iSQLState);
+                Assert.Equal("tabFinal", w.PageName);
+                Assert.DoesNotContain(Records, r => r.StartsWith("setup"));
+                Assert.False(Directory.Exists("/Contoso/extram"));
+            }
+        }
+
+        [Theory]
+        [InlineData("No", "old data\n")]
+        [InlineData("Yes", "backup of misthos\n")]
+        public void AnInstanceThatIsThereIsUsedAndAnExistingDatabaseIsReplacedOnlyOnYes(string answer, string data)
+        {
+            var ssrv = new InstallSQLServer { sInstanceName = "EPSILON17" };
+            Assert.True(ssrv.installsqlEX() && ssrv.setsapass() == 1);
+            File.WriteAllText(Path.Combine(Instance, "misthos.mdf"), "old data\n");
+            using (var w = Install("Αυτόνομος", null, "Extra Μισθοδοσία"))
+            {
+                Wizard.OnDialog(d => Wizard.Choose(d, answer));
+                Wizard.Until(() => w.PageName == "tabCompleted");
+                Assert.Equal("tabCompleted", w.PageName);
+                Assert.Equal(0, w.Form.iSQLState);
+                Assert.Equal(data, File.ReadAllText(Path.Combine(Instance, "misthos.mdf")));
+                Assert.Equal(Environment.MachineName + "\\EPSILON17", Server("Extra"));
+            }
+        }
+
+        [Fact]
+        public void TheNetworkClientInstallsWithTheServerEntered()
+        {
+            Action<Form> server = d =>
+            {
+                Wizard.All(d).OfType<ComboBox>().Single().Text = @"SRV\INST";
+                Wizard.Choose(d, "OK");
+            };
+            using (var w = Install("Τερματικό", server, "Extra Μισθοδοσία"))
+            {
+                Wizard.Until(() => w.PageName == "tabCompleted");
+                Assert.Equal("tabCompleted", w.PageName);
+                Assert.Equal(@"SRV\INST", Server("Extra"));
+                Assert.False(Directory.Exists(Path.Combine(Dir, "instances")));
+                Assert.Contains("setup /S /D=Contosoextram", Records);
+            }
+        }
+    }
+}
