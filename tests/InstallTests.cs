@@ -87,6 +87,8 @@ namespace Tests
                 Assert.Equal(2, Records.Count(r => r.StartsWith("pre_hebp /S")));
                 Assert.False(w.Shows("Πίσω") || w.Shows("Επόμενο") || w.Shows("Έξοδος"));
                 Assert.Equal("Online Οδηγίες χρήσης / Διαδικασίες", w.Field<Control>("hyperlinkLabelControl1").Text);
+                w.Field<Button>("btnExit").PerformClick();
+                Assert.False(w.Form.Visible);
             }
         }
 
@@ -101,6 +103,11 @@ namespace Tests
                 Assert.Equal(4, w.Form.iSQLState);
                 Assert.Equal("tabFinal", w.PageName);
                 Assert.DoesNotContain(Records, r => r.StartsWith("setup"));
+                var slider = w.Field<DevExpress.XtraEditors.Controls.ImageSlider>("imageSlider1");
+                Assert.True(w.Field<Timer>("timer1").Enabled);
+                Assert.Equal(0, slider.CurrentImageIndex);
+                typeof(XtraForm1).GetMethod("timer1_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(w.Form, new object[] { null, EventArgs.Empty });
+                Assert.Equal(1, slider.CurrentImageIndex);
                 Assert.False(Directory.Exists("/Contoso/extram"));
             }
         }
@@ -140,6 +147,43 @@ namespace Tests
                 Assert.False(Directory.Exists(Path.Combine(Dir, "instances")));
                 Assert.Contains("setup /S /D=Contosoextram", Records);
             }
+        }
+
+        [Fact]
+        public void FirewallRulesTakeThePortsOfFillValues()
+        {
+            var y = new InstallApp();
+            y.FillValues(3);
+            y.ConfigFirewallPylon();
+            y.FillValues(13);
+            y.ConfigFirewallPylonACC();
+            Assert.Equal(new[] {
+                "netsh advfirewall firewall delete rule name=Poseidon Service Server32",
+                "netsh advfirewall firewall delete rule name=Pylon Clients updater",
+                "netsh advfirewall firewall add rule name=Poseidon Service Server32 dir=in action=allow protocol=TCP localport=8000",
+                "netsh advfirewall firewall add rule name=Pylon Clients updater dir=in action=allow protocol=TCP localport=8686",
+                "netsh advfirewall firewall delete rule name=Poseidon Service ACC Server32",
+                "netsh advfirewall firewall delete rule name=Pylon Clients ACC updater",
+                "netsh advfirewall firewall add rule name=Poseidon Service ACC Server32 dir=in action=allow protocol=TCP localport=8001",
+                "netsh advfirewall firewall add rule name=Pylon Clients ACC updater dir=in action=allow protocol=TCP localport=8686" }, Records);
+        }
+
+        [Fact]
+        public void ServicesAreInstalledAndStartedAndShortcutsMadeByTheirPrograms()
+        {
+            string folder = Path.Combine(Dir, "res", "Extram", "files");
+            var y = new InstallApp();
+            y.InstallPylonService(folder);
+            y.InstallUpdService(folder);
+            y.ConfigShortcuts(folder, "CRM");
+            y.ConfigShortcuts(folder, "other");
+            string piped = folder + "|";
+            Assert.Equal(new[] {
+                "poseidon.serviceserver32 /INSTALL",
+                "sc start Poseidon Service Server32 (" + piped + ")",
+                "poseidon.updaterservice /INSTALL",
+                "sc start Poseidon Updater Service (" + piped + ")",
+                "confs /CRM /D=" + folder }, Records);
         }
     }
 }

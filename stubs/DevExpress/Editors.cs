@@ -102,7 +102,7 @@ namespace DevExpress.XtraEditors
         protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
         {
             base.OnLinkClicked(e);
-            HyperlinkClick?.Invoke(this, new HyperlinkClickEventArgs { Link = link, Text = base.Text });
+            HyperlinkClick?.Invoke(this, new HyperlinkClickEventArgs { Link = link });
         }
 
         protected override void OnCreateControl()
@@ -299,16 +299,6 @@ namespace DevExpress.XtraEditors
         public string Title { get; set; }
         public Environment.SpecialFolder RootFolder { get; set; }
         public string SelectedPath { get; set; }
-
-        public DialogResult ShowDialog()
-        {
-            using (var dialog = new FolderBrowserDialog { Description = Description, RootFolder = RootFolder, SelectedPath = SelectedPath })
-            {
-                DialogResult result = dialog.ShowDialog();
-                SelectedPath = dialog.SelectedPath;
-                return result;
-            }
-        }
     }
 }
 
@@ -342,8 +332,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; private set; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class RadioGroupItem

@@ -36,10 +36,7 @@ namespace DevExpress.XtraEditors
 
     public delegate void TileItemClickEventHandler(object sender, TileItemEventArgs e);
 
-    public class TileItemAppearances : StateAppearances
-    {
-        public AppearanceObject Selected { get; } = new AppearanceObject();
-    }
+    public class TileItemAppearances : StateAppearances { }
 
     public class TileItemElementImageOptions
     {

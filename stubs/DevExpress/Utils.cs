@@ -74,7 +74,6 @@ namespace DevExpress.Utils
     public class HyperlinkClickEventArgs : EventArgs
     {
         public string Link { get; set; }
-        public string Text { get; set; }
     }
 
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
@@ -108,12 +107,12 @@ namespace DevExpress.Utils.Drawing
 
     public class GraphicsCache
     {
-        public GraphicsCache(Graphics graphics) { Graphics = graphics; }
-        public Graphics Graphics { get; private set; }
+        readonly Graphics graphics;
+        public GraphicsCache(Graphics graphics) { this.graphics = graphics; }
 
         public void FillRectangle(Color color, Rectangle rect)
         {
-            using (var brush = new SolidBrush(color)) Graphics.FillRectangle(brush, rect);
+            using (var brush = new SolidBrush(color)) graphics.FillRectangle(brush, rect);
         }
     }
 }
@@ -145,8 +144,7 @@ namespace DevExpress.Skins
 
     public class SkinPaddingEdges
     {
-        public SkinPaddingEdges(int all) { All = all; }
-        public int All { get; private set; }
+        public SkinPaddingEdges(int all) { }
     }
 
     public class SkinImage { public SkinPaddingEdges SizingMargins { get; set; } }
@@ -176,8 +174,7 @@ namespace DevExpress.Skins.XtraForm
     // Paints the form's caption; the stand-in form has the system's own frame, so it is never asked to.
     public class FormPainter
     {
-        public FormPainter(Control owner, DevExpress.Skins.ISkinProvider provider) { Owner = owner; }
-        public Control Owner { get; private set; }
+        public FormPainter(Control owner, DevExpress.Skins.ISkinProvider provider) { }
         protected Rectangle CaptionBounds { get { return Rectangle.Empty; } }
         protected virtual void DrawBackground(DevExpress.Utils.Drawing.GraphicsCache cache) { }
     }

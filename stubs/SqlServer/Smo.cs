@@ -69,7 +69,7 @@ namespace Microsoft.SqlServer.Management.Smo
             ConnectionContext = serverConnection;
         }
 
-        public ServerConnection ConnectionContext { get; private set; }
+        internal ServerConnection ConnectionContext { get; private set; }
 
         internal string Folder
         {
@@ -126,14 +126,13 @@ namespace Microsoft.SqlServer.Management.Smo
     public class Database
     {
         readonly Server server;
+        readonly string name;
 
         public Database(Server server, string name)
         {
             this.server = server;
-            Name = name;
+            this.name = name;
         }
-
-        public string Name { get; private set; }
 
         internal static string DataFile(Server server, string name)
         {
@@ -142,9 +141,9 @@ namespace Microsoft.SqlServer.Management.Smo
 
         public void Create()
         {
-            string file = DataFile(server, Name);
+            string file = DataFile(server, name);
             if (File.Exists(file))
-                throw new FailedOperationException("Create failed for Database '" + Name + "': it already exists.", null);
+                throw new FailedOperationException("Create failed for Database '" + name + "': it already exists.", null);
             File.WriteAllBytes(file, new byte[0]);
         }
     }
@@ -179,7 +178,7 @@ namespace Microsoft.SqlServer.Management.Smo
         }
     }
 
-    public enum RestoreActionType { Database, Files, Log }
+    public enum RestoreActionType { Database }
 
     public enum DeviceType { File }
 
@@ -190,7 +189,7 @@ namespace Microsoft.SqlServer.Management.Smo
             Name = name;
         }
 
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
     }
 
     public class BackupDeviceList : List<BackupDeviceItem>
@@ -205,12 +204,10 @@ namespace Microsoft.SqlServer.Management.Smo
     {
         public RelocateFile(string logicalFileName, string physicalFileName)
         {
-            LogicalFileName = logicalFileName;
             PhysicalFileName = physicalFileName;
         }
 
-        public string LogicalFileName { get; private set; }
-        public string PhysicalFileName { get; private set; }
+        internal string PhysicalFileName { get; private set; }
     }
 
     public class Restore
