@@ -37,13 +37,10 @@ namespace Tests
         string Instance { get { return Path.Combine(Dir, "instances", "EPSILON17"); } }
         string[] Records { get { return File.ReadAllLines(records); } }
 
+        // The "server" value of the product's configuration file.
         static string Server(string product)
         {
-            return XDocumentServer(Path.Combine(product == "Extra" ? "/Contoso/extram/ExtraM.config" : "/Contoso/hmisthos/HyperM.config"));
-        }
-
-        static string XDocumentServer(string config)
-        {
+            string config = product == "Extra" ? "/Contoso/extram/ExtraM.config" : "/Contoso/hmisthos/HyperM.config";
             return System.Xml.Linq.XDocument.Load(config).Root.Elements().Single(e => e.Attribute("key").Value == "server").Attribute("value").Value;
         }
 

@@ -14,7 +14,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
     {
         bool Visible { get; set; }
         object Tag { get; set; }
-        string Caption { get; set; }
     }
 
     public interface IBaseButton
@@ -36,7 +35,6 @@ namespace DevExpress.XtraBars.Docking2010
         public WindowsUIButton(string caption, bool useCaption, WindowsUIButtonImageOptions imageOptions, ButtonStyle style, string toolTip, int width,
             bool enabled, object superTip, bool useImage, bool isChecked, bool visible, object tag, int groupIndex, bool isSeparator)
         {
-            Caption = caption;
             Tag = tag;
             this.visible = visible;
             Button = new PanelButton { Text = caption, AutoSize = true, Visible = visible, Enabled = enabled, ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Margin = new Padding(4) };
@@ -46,7 +44,6 @@ namespace DevExpress.XtraBars.Docking2010
         internal Button Button { get; private set; }
         internal WindowsUIButtonPanel Panel { get; set; }
         public IButtonProperties Properties { get { return this; } }
-        public string Caption { get; set; }
         public object Tag { get; set; }
         public bool Visible { get { return visible; } set { visible = value; Button.Visible = value; } }
     }
