@@ -1,7 +1,14 @@
 #!/usr/bin/env bash
-# Builds everything and runs all tests under Mono; prints "N passed, N failed" and fails when a test does.
+# Builds everything and runs all tests under Mono (and Xvfb, when no display is set); prints
+# "N passed, N failed" and fails when a test does.
 set -eu
 cd "$(dirname "$0")/.."
+if [ -z "${DISPLAY:-}" ]; then
+    Xvfb :98 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    xvfb=$!
+    trap 'kill $xvfb' EXIT
+    export DISPLAY=:98
+fi
 dotnet build tests/Tests.csproj -nologo -v q
 export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
