@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 if [ -z "${DISPLAY:-}" ]; then
     Xvfb :98 -screen 0 1280x1024x24 >/dev/null 2>&1 &
     xvfb=$!
-    trap 'kill $xvfb' EXIT
+    trap 'kill $xvfb; wait $xvfb || true' EXIT
     export DISPLAY=:98
 fi
 dotnet build tests/Tests.csproj -nologo -v q
