@@ -69,6 +69,12 @@ namespace Tests
 
             Assert.Equal(1, y.CreateFBdb(7, root, 1));
             Assert.Equal("template", File.ReadAllText(dest));
+
+            // Product 16's data file is the one that its alias (FillValues) names.
+            Write("InitialData/Databases/PROTOTYPE_BASE.DAT", "base");
+            Assert.Equal(1, y.CreateFBdb(16, root, 0));
+            string aliasFile = y.FillValues(16)[17].Substring("(local)".Length);
+            Assert.Equal("base", File.ReadAllText(Path.Combine(Dir, "Storage", "Databases", aliasFile)));
         }
 
         [Theory]

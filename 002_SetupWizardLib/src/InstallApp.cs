@@ -248,8 +248,10 @@ namespace SetupWizardLib
             ServerConnection svrConnection = new ServerConnection(cn);
             Server server = new Server(svrConnection);
             // Returns 0 when the database is absent and 1 when it exists. The lookup by name uses
-            // the database collection loaded from the server.
-            if (server.Databases[strDBname] == null)
+            // the database collection loaded from the server, and the connection is closed after it.
+            Database database = server.Databases[strDBname];
+            svrConnection.Disconnect();
+            if (database == null)
             {
                 return 0;
             }
@@ -489,7 +491,7 @@ namespace SetupWizardLib
                                         "Prototype Pylon Advanced",
                                         "Prototype Pylon Start",
                                         "Prototype Pylon Retail",
-                                        "Prototype Pylon Retail",
+                                        "Prototype Pylon Retail Start",
                                         "Prototype Pylon Services",
                                         "Prototype Pylon Restaurant",
                                         "Prototype Pylon Restaurant Start",
@@ -853,7 +855,7 @@ namespace SetupWizardLib
 
         /// <summary>
         /// Returns 1 when the data file was copied and 2 when an existing file was kept. Ids
-        /// outside 1 to 15, such as 16, keep the default PROTOTYPE_BASE.DAT name and source.
+        /// outside 1 to 16 keep the default PROTOTYPE_BASE.DAT name and source.
         /// </summary>
         public int CreateFBdb(int iProdId, string sInstallPath, int iForceOvwrt)
         {
@@ -914,6 +916,9 @@ namespace SetupWizardLib
                 case 15:
                     sDatabaseFile = "PROTOTYPE_PYLONSHOP.DAT";
                     sSourceData = "PROTOTYPE_PYLONSHOP.DAT";
+                    break;
+                case 16:
+                    sDatabaseFile = "PROTOTYPE_STANDARD_BASE.DAT";
                     break;
             }
 
