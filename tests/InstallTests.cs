@@ -44,7 +44,8 @@ namespace Tests
             return System.Xml.Linq.XDocument.Load(config).Root.Elements().Single(e => e.Attribute("key").Value == "server").Attribute("value").Value;
         }
 
-        // Ticks the products, picks the install type and presses Install.
+        // Ticks the products, picks the install type, unticks full user access (Mono cannot set a
+        // folder's rights) and presses Install.
         static Wizard Install(string type, Action<Form> serverDialog, params string[] tiles)
         {
             var w = new Wizard();
@@ -54,6 +55,7 @@ namespace Tests
             w.Press("Επόμενο");
             if (serverDialog != null) Wizard.OnDialog(serverDialog);
             w.Tile("tileControl6", type);
+            w.Field<CheckBox>("checkUserAccess").Checked = false;
             w.Field<Button>("btnInstall").PerformClick();
             Wizard.Pump();
             return w;
@@ -109,6 +111,20 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void AFailedProductInstallStopsTheChainWithoutCompleting()
+        {
+            File.Delete(Path.Combine(Dir, "res", "Extram", "files", "Utils", "misthos"));
+            using (var w = Install("Αυτόνομος", null, "Extra Μισθοδοσία", "Hyper Μισθοδοσία"))
+            {
+                Wizard.Until(() => Caption(w).StartsWith("Η εγκατάσταση της εφαρμογής δεν ολοκληρώθηκε"));
+                Wizard.Pump();
+                Assert.StartsWith("Η εγκατάσταση της εφαρμογής δεν ολοκληρώθηκε", Caption(w));
+                Assert.Equal("tabFinal", w.PageName);
+                Assert.Equal(new[] { "setup /S /D=Contosoextram" }, Records.Where(r => r.StartsWith("setup")));
+            }
+        }
+
         [Theory]
         [InlineData("No", "old data\n")]
         [InlineData("Yes", "backup of misthos\n")]
@@ -119,10 +135,12 @@ namespace Tests
             File.WriteAllText(Path.Combine(Instance, "misthos.mdf"), "old data\n");
             using (var w = Install("Αυτόνομος", null, "Extra Μισθοδοσία"))
             {
-                Wizard.OnDialog(d => Wizard.Choose(d, answer));
+                Form owner = null;
+                Wizard.OnDialog(d => { owner = d.Owner; Wizard.Choose(d, answer); });
                 Wizard.Until(() => w.PageName == "tabCompleted");
                 Assert.Equal("tabCompleted", w.PageName);
                 Assert.Equal(0, w.Form.iSQLState);
+                Assert.Same(w.Form, owner);
                 Assert.Equal(data, File.ReadAllText(Path.Combine(Instance, "misthos.mdf")));
                 Assert.Equal(Environment.MachineName + "\\EPSILON17", Server("Extra"));
             }

@@ -19,6 +19,8 @@ namespace Tests
             XtraForm1.GlobalV.SqlInstanceName = null;
             XtraForm1.lProducts.Clear();
             XtraForm1.iInstType = 0;
+            // As under a debugger on Windows: a control touched from a worker thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Form = new XtraForm1();
             Form.Show();
             Pump();

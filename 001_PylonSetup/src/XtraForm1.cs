@@ -272,7 +272,8 @@ namespace Pylon_Setup {
         /// <summary>
         /// Runs the SQL Server stage on a worker thread. iSQLState ends as 0 (nothing done), 2
         /// (installed with sa password set), 3 (installed without sa password) or 4 (install failed
-        /// or instance unreachable), and bgw1_Completed branches on that value.
+        /// or instance unreachable), and bgw1_Completed branches on that value. The progress panel is
+        /// set through the form's thread.
         /// </summary>
         public void bgw1_DoWork(object sender, DoWorkEventArgs e) {
             var ssrv=new SetupWizardLib.InstallSQLServer();
@@ -281,21 +282,21 @@ namespace Pylon_Setup {
             // re-check.
             if (ssrv.CheckSqlExists("EPSILON17", "sa", "<sa-password>")==0) {
                 iSQLState=0;
-                progressPanel1.Visible=true;
-                progressPanel1.Caption="Instance EPSILON17 not found - installing ...";
+                Invoke((MethodInvoker)(() => progressPanel1.Visible=true));
+                Invoke((MethodInvoker)(() => progressPanel1.Caption="Instance EPSILON17 not found - installing ..."));
                 ssrv.sInstanceName="EPSILON17";
-                progressPanel1.Caption+="\r\n Installing SQL Express EPSILON17 \r\n";
+                Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n Installing SQL Express EPSILON17 \r\n"));
                 if (ssrv.installsqlEX()) {
-                    progressPanel1.Caption="SQL Express Istallation Succeded";
+                    Invoke((MethodInvoker)(() => progressPanel1.Caption="SQL Express Istallation Succeded"));
                     if (ssrv.setsapass()==1) {
                         iSQLState=2;
-                        progressPanel1.Caption+="\r\n And sa pass is set \r\n";
+                        Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n And sa pass is set \r\n"));
                     } else {
                         iSQLState=3;
-                        progressPanel1.Caption+="\r\n But sa pass is NOT set \r\n";
+                        Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n But sa pass is NOT set \r\n"));
                     }
                 } else {
-                    progressPanel1.Caption="SQL Express Istallation Failed";
+                    Invoke((MethodInvoker)(() => progressPanel1.Caption="SQL Express Istallation Failed"));
                     iSQLState=4;
                 }
 
@@ -304,14 +305,14 @@ namespace Pylon_Setup {
                 // logged and never changes iSQLState.
                 Thread.Sleep(2000);
                 if (ssrv.setsapass()==1) {
-                    progressPanel1.Caption+="\r\n And sa pass is set (2) \r\n";
+                    Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n And sa pass is set (2) \r\n"));
                     WriteLog("sa pass set (2)");
                 } else {
-                    progressPanel1.Caption+="\r\n sa pass is NOT set (2) \r\n";
+                    Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n sa pass is NOT set (2) \r\n"));
                     WriteLog("sa pass not set (2)");
                 }
             } else if (ssrv.CheckSqlExists("EPSILON17", "sa", "<sa-password>")==1) {
-                progressPanel1.Caption="Instance EPSILON17 Alredy Exists - Going on with the rest";
+                Invoke((MethodInvoker)(() => progressPanel1.Caption="Instance EPSILON17 Alredy Exists - Going on with the rest"));
             }
 
             // This re-check runs on every path, so a state of 2 from a successful install is
@@ -389,7 +390,8 @@ namespace Pylon_Setup {
         /// <summary>
         /// Installs one product against the local instance: prerequisites, application files,
         /// database, then configuration. e.Argument must be a boxed int product id, because the
-        /// cast to int throws for any other type.
+        /// cast to int throws for any other type. The panel and the question go through the form's
+        /// thread.
         /// </summary>
         public void bgw2_DoWork(object sender, DoWorkEventArgs e) {
             int iProduct=(int)e.Argument;
@@ -405,16 +407,16 @@ namespace Pylon_Setup {
             // An existing database is replaced only when the user answers Yes; on No, Restoredb is
             // skipped but ConfigApp still runs against the existing database.
             if (y.CheckIfDbExists()==1) {
-                progressPanel1.Caption="Database "+y.strDBname+" Already exists !";
-                if (MessageBox
-                    .Show("H Βαση δεδομένων υπάρχει ήδη. Θέλετε να διαγραφεί;",
+                Invoke((MethodInvoker)(() => progressPanel1.Caption="Database "+y.strDBname+" Already exists !"));
+                if ((DialogResult)Invoke(new System.Func<DialogResult>(() => MessageBox
+                    .Show(this, "H Βαση δεδομένων υπάρχει ήδη. Θέλετε να διαγραφεί;",
                           "Αντικατάσταση Υπάρχουσας Βάσης!", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation,
-                          MessageBoxDefaultButton.Button1)==DialogResult.Yes) {
-                    progressPanel1.Caption+="\r\n (Overwriting) Database : "+y.strDBname+"\r\n";
+                          MessageBoxDefaultButton.Button1)))==DialogResult.Yes) {
+                    Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n (Overwriting) Database : "+y.strDBname+"\r\n"));
                     y.Restoredb(iProduct);
                 }
             } else {
-                progressPanel1.Caption+="\r\n Database : "+y.strDBname+"\r\n";
+                Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n Database : "+y.strDBname+"\r\n"));
                 y.Restoredb(iProduct);
             }
 
@@ -426,11 +428,15 @@ namespace Pylon_Setup {
         /// <summary>
         /// Runs after each product worker finishes: it disposes that worker, drops the finished
         /// product and either chains a new worker for the next product or moves to the completed
-        /// tab.
+        /// tab. A product whose install failed stops the chain, with the error on the caption.
         /// </summary>
         void bgw2_Completed(object sender, RunWorkerCompletedEventArgs e) {
             var worker=(BackgroundWorker)sender;
             worker.Dispose();
+            if (e.Error!=null) {
+                progressPanel1.Caption="Η εγκατάσταση της εφαρμογής δεν ολοκληρώθηκε: "+e.Error.Message;
+                return;
+            }
             progressPanel1.Caption="Η εγκατάσταση της εφαρμογής ολοκληρώθηκε ";
             // Removing the finished product only here, after its worker completes, keeps
             // lProducts[0] equal to the product being installed; the next worker is started with
@@ -475,11 +481,15 @@ namespace Pylon_Setup {
         /// <summary>
         /// Same chaining as bgw2_Completed, but each next worker is wired to bgw3_DoWork and
         /// bgw3_Completed, so a chain started with bgw3 stays in server-client mode until lProducts
-        /// is empty.
+        /// is empty or a product fails.
         /// </summary>
         void bgw3_Completed(object sender, RunWorkerCompletedEventArgs e) {
             var worker=(BackgroundWorker)sender;
             worker.Dispose();
+            if (e.Error!=null) {
+                progressPanel1.Caption="Η εγκατάσταση της εφαρμογής δεν ολοκληρώθηκε: "+e.Error.Message;
+                return;
+            }
             progressPanel1.Caption="Η εγκατάσταση της εφαρμογής ολοκληρώθηκε ";
             lProducts.RemoveAt(0);
             if (lProducts.Count>0) {

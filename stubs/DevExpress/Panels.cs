@@ -10,7 +10,7 @@ using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraWaitForm
 {
-    // Caption is set from worker threads too: the label is updated on the panel's own thread.
+    // Like any control, it is to be touched only from the thread that made it.
     public class ProgressPanel : Label
     {
         string caption = "", description = "";
@@ -40,8 +40,7 @@ namespace DevExpress.XtraWaitForm
         void ShowText()
         {
             string text = ShowDescription && description.Length > 0 ? caption + "\n" + description : caption;
-            if (InvokeRequired) BeginInvoke(new Action(() => Text = text));
-            else Text = text;
+            Text = text;
         }
 
         protected override void OnCreateControl()
