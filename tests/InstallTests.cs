@@ -200,5 +200,14 @@ namespace Tests
                 "sc start Poseidon Updater Service (" + piped + ")",
                 "confs /CRM /D=" + folder }, Records);
         }
+
+        [Fact]
+        public void TheConfiguratorStartsAndDeletesTheServiceThatItsInstallPathNames()
+        {
+            Form1.GlobalV.sInstPath = @"D:\Apps\Pylon";
+            ConfiguratorTests.Call("SqlServerConfigurator", "StartService");
+            ConfiguratorTests.Call("SqlServerConfigurator", "UnistallService");
+            Assert.Equal(new[] { "sc start Poseidon Service Server32 (D:|Apps|Pylon|)", "sc delete Poseidon Service Server32 (D:|Apps|Pylon|)" }, Records);
+        }
     }
 }

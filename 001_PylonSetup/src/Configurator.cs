@@ -61,7 +61,7 @@ namespace Pylon_Setup
             "Prototype Pylon Advanced",
             "Prototype Pylon Start",
             "Prototype Pylon Retail",
-            "Prototype Pylon Retail",
+            "Prototype Pylon Retail Start",
             "Prototype Pylon Services",
             "Prototype Pylon Restaurant",
             "Prototype Pylon Restaurant Start",
@@ -157,8 +157,8 @@ namespace Pylon_Setup
 
         /// <summary>
         /// MdbName is the target file name under Storage\Databases, and MdbFile is the template
-        /// copied from InitialData\Databases. Products without their own case, such as 16, keep the
-        /// defaults set above.
+        /// copied from InitialData\Databases. Products without their own case keep the defaults set
+        /// above.
         /// </summary>
         public void CreateFBdb()
         {
@@ -224,6 +224,9 @@ namespace Pylon_Setup
                 case 15:
                     MdbName = @"PROTOTYPE_PYLONSHOP.DAT";
                     MdbFile = @"PROTOTYPE_PYLONSHOP.DAT";
+                    break;
+                case 16:
+                    MdbName = @"PROTOTYPE_STANDARD_BASE.DAT";
                     break;
             }
             Directory.CreateDirectory(mySetupPath + "Storage\\Databases");
@@ -691,6 +694,10 @@ namespace Pylon_Setup
             {
                 WriteLog(DateTime.Now.ToString("dd-MM-yyyy H:mm:ss"));
                 WriteLog(@"Αδυνατη Σύνδεση για δημιουργία βασης : PYLONupd");
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 

@@ -21,9 +21,8 @@ namespace Pylon_Setup
         private System.Windows.Forms.Control cntrPath;
         private System.Windows.Forms.Control cntrInstName, cntrUsrName, cntrUsrPass;
         /// <summary>
-        /// iSqlConValid is written by the connection-test worker and read in its completed handler.
-        /// BackgroundWorker raises the completed event only after DoWork has returned, which orders
-        /// the write before the read.
+        /// iSqlConValid is written by the connection-test worker, which also hands the result to its
+        /// own completed handler through e.Result.
         /// </summary>
         private int iSqlConValid, iSaved;
         private string inst, usr, pass;
@@ -289,9 +288,8 @@ namespace Pylon_Setup
         
         #region CheckConnection
         /// <summary>
-        /// Every call starts a new worker, and all workers write the same iSqlConValid field. With
-        /// two overlapping checks, each completed handler can see the other's result. inst, usr and
-        /// pass must be set before calling.
+        /// Every call starts a new worker, and each completed handler reads its own worker's result.
+        /// inst, usr and pass must be set before calling.
         /// </summary>
         public void CheckConnection()
         {
@@ -320,7 +318,7 @@ namespace Pylon_Setup
         #region BgWConTest_methods
         /// <summary>
         /// This runs on a thread-pool thread. It reads inst, usr and pass as they are at that
-        /// moment and must not touch controls. Its only output is iSqlConValid.
+        /// moment and must not touch controls. Its output is iSqlConValid and e.Result.
         /// </summary>
         public void BgWConTest_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -330,16 +328,17 @@ namespace Pylon_Setup
             // image.
             iSqlConValid = 0;
             iSqlConValid = sqlc.CheckCustom(inst, usr, pass);
+            e.Result = iSqlConValid;
         }
         /// <summary>
         /// RunWorkerCompleted is raised on the thread that called RunWorkerAsync when that thread
         /// has a Windows Forms synchronization context. Touching controls here is therefore allowed
         /// as long as CheckConnection is called from the UI thread.
         /// </summary>
-        public void BgWConTest_Completed(object sender, RunWorkerCompletedEventArgs e)
+        public async void BgWConTest_Completed(object sender, RunWorkerCompletedEventArgs e)
         {
             // After a worker exception the message is shown and execution still falls through to
-            // the button update. That update then reports failure, because the result stayed at 0.
+            // the button update. That update then reports failure.
             if (e.Error != null)
             {
                 MessageBox.Show("There was an error! " + e.Error.ToString());
@@ -355,20 +354,20 @@ namespace Pylon_Setup
                 DevExpress.XtraEditors.SimpleButton myButton1 = (DevExpress.XtraEditors.SimpleButton)this.Controls[0].Controls[1].Controls[12].Controls[0].Controls[10];
                 // Only the value 1 counts as a working connection. Every other result, including
                 // the 0 left behind when CheckCustom threw, shows the Cancel image.
-                if (iSqlConValid == 1)
+                if (e.Error == null && (int)e.Result == 1)
                 {
                     myButton1.Image = Pylon_Setup.Properties.Resources.Refresh_32x32;
-                    // The sleep blocks the UI thread for 1000 ms between the two image
-                    // assignments, and the form handles no input during that second.
-                    System.Threading.Thread.Sleep(1000);
+                    // The refresh image shows for 1000 ms before the result image, while the form
+                    // keeps handling input.
+                    await System.Threading.Tasks.Task.Delay(1000);
                     myButton1.Image = Pylon_Setup.Properties.Resources.Apply_32x32;
                     myButton1.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.TopCenter;
                 }
                 else
                 {
                     myButton1.Image = Pylon_Setup.Properties.Resources.Refresh_32x32;
-                    // Same one-second block of the UI thread as in the success branch.
-                    System.Threading.Thread.Sleep(1000);
+                    // Same one-second pause as in the success branch.
+                    await System.Threading.Tasks.Task.Delay(1000);
                     myButton1.Image = Pylon_Setup.Properties.Resources.Cancel_32x32;
                     myButton1.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.TopCenter;
                 }

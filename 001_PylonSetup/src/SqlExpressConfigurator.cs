@@ -70,9 +70,12 @@ namespace Pylon_Setup
                         // the new password bypass the Windows password policy.
                         SqlCommand cmd1 = new SqlCommand("ALTER LOGIN sa WITH PASSWORD ='<SA_PASSWORD>' OLD_PASSWORD='<SA_SETUP_PASSWORD>' , CHECK_POLICY = OFF", sqlConnection1);
 
-                        sqlConnection1.Open();
-                        cmd1.ExecuteNonQuery();
-                        sqlConnection1.Close();
+                        using (sqlConnection1)
+                        {
+                            sqlConnection1.Open();
+                            cmd1.ExecuteNonQuery();
+                            sqlConnection1.Close();
+                        }
                         iReturnValue = 1;
                         // Credentials are published only after the ALTER LOGIN has run without
                         // error.
@@ -108,7 +111,7 @@ namespace Pylon_Setup
                         }
                         catch (FormatException fe)
                         {
-                            Form1.WriteLog(DateTime.Today.ToString("dd-MM-yyyy H:mm:ss"));
+                            Form1.WriteLog(DateTime.Now.ToString("dd-MM-yyyy H:mm:ss"));
                             Form1.WriteLog(fe.ToString());
                             MessageBox.Show("Η εγκατάσταση του SQL Server δεν ολοκληρώθηκε με επιτυχία, πιθανόν " +
                                             "να απαιτείται επανεκκίνηση και εκτέλεση της εγκατάστασης απο την αρχή ή " +
@@ -118,8 +121,9 @@ namespace Pylon_Setup
                     }
                     ;
                 } // try
-                catch (InvalidOperationException ioe)
+                catch (Exception ioe) when (ioe is InvalidOperationException || ioe is System.ComponentModel.Win32Exception)
                 {
+                    // Also a setup program that is missing or cannot be started.
                     MessageBox.Show("Πρόβλημα κατα την εγκατάσταση του SQL Server");
                     iReturnValue = 0;
                 }
@@ -190,7 +194,9 @@ namespace Pylon_Setup
                         }
                     }
                 }
+                localKey.Close();
             };
+            baseKey.Close();
             // The connection uses the machine name plus the instance name and SQL authentication
             // as sa.
             if (SqlInstanceName == "EPSILON17")

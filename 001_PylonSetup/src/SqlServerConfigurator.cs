@@ -260,7 +260,7 @@ namespace Pylon_Setup
                     if (item2 == Form1.GlobalV.SqlInstanceName)
                     {
                         // A matching name that is not one of the four known instances sets the
-                        // credentials but leaves the code unchanged.
+                        // credentials but leaves the code unchanged. The scan ends at the match.
                         switch (Form1.GlobalV.SqlInstanceName)
                         {
                             case "CALNENIA17":
@@ -279,6 +279,7 @@ namespace Pylon_Setup
 
                         Form1.GlobalV.Sqluser = "sa";
                         Form1.GlobalV.Sqluserpass = "SA_PASSWORD_PLACEHOLDER";
+                        break;
                     }
                     else
                     {
@@ -440,8 +441,8 @@ namespace Pylon_Setup
 
         /// <summary>
         /// Restores the template backup into the product database. If the database already exists,
-        /// the user is asked before it is overwritten. If it does not exist, a failure is shown and
-        /// rethrown so the caller sees it.
+        /// the user is asked before it is overwritten. On either path a failure is shown and rethrown
+        /// so the caller sees it.
         /// </summary>
         public void RestDb()
         {
@@ -501,6 +502,7 @@ namespace Pylon_Setup
 
             if (iDBid != 0)
             {
+                SqlConnection conn2 = null;
                 try
                 {
                     string strConCheck1;
@@ -514,7 +516,7 @@ namespace Pylon_Setup
                     }
                     // Opening a connection to the existing database first means that if it is
                     // unreachable, control goes to the catch block and the prompt is never shown.
-                    SqlConnection conn2 = new SqlConnection(strConCheck1);
+                    conn2 = new SqlConnection(strConCheck1);
                     conn2.Open();
 
                     if (MessageBox.Show(String.Format("H βάση δεδομένων '{0}' υπάρχει ήδη, θέλετε να αντικατασταθεί με νέα κενή βάση; (Προσοχή! Τα δεδομένα της υπάρχουσας βάσης θα χαθούν!)", strData), "Διαγραφή υπάρχουσας Βάσης Δεδομένων!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
@@ -567,8 +569,10 @@ namespace Pylon_Setup
                 }
                 catch
                 {
+                    if (conn2 != null) conn2.Close();
                     MessageBox.Show("Σφάλμα κατα την εγκατάσταση της βάσης δεδομένων!");
                     Form1.WriteLog("Σφάλμα κατα την εγκατάσταση της βάσης δεδομένων! " + strData);
+                    throw;
                 }
             }
             else
@@ -685,13 +689,22 @@ namespace Pylon_Setup
             Thread.Sleep(2000);
         }
 
+        /// <summary>
+        /// The name InstallService registers: the install path, ending in a backslash, with each
+        /// backslash replaced by "|".
+        /// </summary>
+        string ServiceName()
+        {
+            string sIns = Form1.GlobalV.sInstPath.Last().ToString() != @"\" ? Form1.GlobalV.sInstPath + @"\" : Form1.GlobalV.sInstPath;
+            return string.Format("Poseidon Service Server32 ({0})", sIns.Trim().Replace(@"\", "|"));
+        }
+
         public void UnistallService()
         {
             Process process = new Process();
             process.StartInfo.FileName = "sc.exe";
-            // The service name here is fixed and does not follow the install path, unlike the name
-            // built in InstallService.
-            process.StartInfo.Arguments = " delete \"Poseidon Service Server32 (C:|calnenia net|Pylon Platform|)\"";
+            // The service name follows the install path, as built in InstallService.
+            process.StartInfo.Arguments = string.Format(" delete \"{0}\"", ServiceName());
             process.StartInfo.RedirectStandardOutput = true;
             process.StartInfo.UseShellExecute = false;
             process.StartInfo.CreateNoWindow = true;
@@ -705,7 +718,7 @@ namespace Pylon_Setup
         public void StartService()
         {
             int timeoutMilliseconds = 8000;
-            ServiceController service = new ServiceController("Poseidon Service Server32 (C:|calnenia net|Pylon Platform|)");
+            ServiceController service = new ServiceController(ServiceName());
             try
             {
                 TimeSpan timeout = TimeSpan.FromMilliseconds(timeoutMilliseconds);
@@ -719,7 +732,7 @@ namespace Pylon_Setup
 
             Process process = new Process();
             process.StartInfo.FileName = "sc.exe";
-            process.StartInfo.Arguments = " start \"Poseidon Service Server32 (C:|calnenia net|Pylon Platform|)\"";
+            process.StartInfo.Arguments = string.Format(" start \"{0}\"", ServiceName());
             process.StartInfo.RedirectStandardOutput = true;
             process.StartInfo.UseShellExecute = false;
             process.StartInfo.CreateNoWindow = true;
@@ -753,7 +766,7 @@ namespace Pylon_Setup
         public void RestartService()
         {
             int timeoutMilliseconds = 4000;
-            ServiceController service = new ServiceController("Poseidon Service Server32 (C:|calnenia net|Pylon Platform|)");
+            ServiceController service = new ServiceController(ServiceName());
             try
             {
                 int millisec1 = Environment.TickCount;
@@ -818,9 +831,12 @@ namespace Pylon_Setup
                         // instance is running. CHECK_POLICY = OFF lets the new password bypass the
                         // Windows password policy.
                         SqlCommand commandSql = new SqlCommand("ALTER LOGIN sa WITH PASSWORD ='SA_PASSWORD_PLACEHOLDER' OLD_PASSWORD='SETUP_SA_PASSWORD_PLACEHOLDER' , CHECK_POLICY = OFF", connSql);
-                        connSql.Open();
-                        commandSql.ExecuteNonQuery();
-                        connSql.Close();
+                        using (connSql)
+                        {
+                            connSql.Open();
+                            commandSql.ExecuteNonQuery();
+                            connSql.Close();
+                        }
                         SqlInstAns = 1;
                     }
                     catch
@@ -860,9 +876,12 @@ namespace Pylon_Setup
                         string strSql = string.Format("Server =.\\{0}; Database = master; User id = sa; Password = SETUP_SA_PASSWORD_PLACEHOLDER;", Form1.GlobalV.SqlInstanceName);
                         SqlConnection connSql = new SqlConnection(strSql);
                         SqlCommand commandSql = new SqlCommand("ALTER LOGIN sa WITH PASSWORD ='SA_PASSWORD_PLACEHOLDER' OLD_PASSWORD='SETUP_SA_PASSWORD_PLACEHOLDER' , CHECK_POLICY = OFF", connSql);
-                        connSql.Open();
-                        commandSql.ExecuteNonQuery();
-                        connSql.Close();
+                        using (connSql)
+                        {
+                            connSql.Open();
+                            commandSql.ExecuteNonQuery();
+                            connSql.Close();
+                        }
                         SqlInstAns = 1;
                     }
                     catch
@@ -1085,10 +1104,15 @@ namespace Pylon_Setup
         public void ConfigFirewallSQL()
         {
             //configure firewall
-            string strSqlInst = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server\" + Form1.GlobalV.SqlInstanceName + @"\Setup", "SQLPath", null);
+            // An instance's keys sit under its instance id (for example MSSQL11.CALNENIA17), which
+            // Instance Names\SQL maps from its name.
+            string strInstId = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL", Form1.GlobalV.SqlInstanceName, null)
+                ?? (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Microsoft\Microsoft SQL Server\Instance Names\SQL", Form1.GlobalV.SqlInstanceName, null)
+                ?? Form1.GlobalV.SqlInstanceName;
+            string strSqlInst = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server\" + strInstId + @"\Setup", "SQLPath", null);
             if (string.IsNullOrEmpty(strSqlInst))
             {
-                strSqlInst = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Microsoft\Microsoft SQL Server\" + Form1.GlobalV.SqlInstanceName + @"\Setup", "SQLPath", null);
+                strSqlInst = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Microsoft\Microsoft SQL Server\" + strInstId + @"\Setup", "SQLPath", null);
             }
             if (!string.IsNullOrEmpty(strSqlInst))
             {
@@ -1136,9 +1160,8 @@ namespace Pylon_Setup
                 process3.StartInfo.CreateNoWindow = true;
                 process3.Start();
                 process3.WaitForExit();
-                // The program path is wrapped in quotes with a space inside, so the path netsh
-                // receives contains those padding spaces.
-                string args1 = "advfirewall firewall add rule name = \"SQL Server CALNENIA17\" dir =in action = allow program = \" " + strSqlInst + "\\Binn\\sqlservr.exe \" enable = yes";
+                // The program path is wrapped in quotes, so a path with spaces stays one value.
+                string args1 = "advfirewall firewall add rule name = \"SQL Server CALNENIA17\" dir =in action = allow program = \"" + strSqlInst + "\\Binn\\sqlservr.exe\" enable = yes";
 
                 Process process4 = new Process();
                 process4.StartInfo.FileName = "netsh";
@@ -1158,9 +1181,14 @@ namespace Pylon_Setup
                     strSqlInst = strSqlInst.TrimEnd().Substring(0, strSqlInst.LastIndexOf('\\'));
                 }
                 string edit_type = "";
-                // This always logs in with SQL credentials, even when Windows authentication was
-                // chosen elsewhere.
-                using (SqlConnection connDef = new SqlConnection(string.Format("Server={0};Database={1};User id={2};Password={3};", Environment.MachineName + "\\" + Form1.GlobalV.SqlInstanceName, "master", Form1.GlobalV.Sqluser, Form1.GlobalV.Sqluserpass)))
+                // Windows authentication for an existing instance in custom settings, as in RestDb;
+                // the SQL login otherwise.
+                string strConDef = string.Format("Server={0};Database={1};User id={2};Password={3};", Environment.MachineName + "\\" + Form1.GlobalV.SqlInstanceName, "master", Form1.GlobalV.Sqluser, Form1.GlobalV.Sqluserpass);
+                if (Form1.GlobalV.iSettingsType == 2 && Form1.GlobalV.M_Existing == 1 && Form1.GlobalV.M_AuthType == 0)
+                {
+                    strConDef = string.Format("Server={0};Database={1};Integrated Security = true;", Environment.MachineName + "\\" + Form1.GlobalV.SqlInstanceName, "master");
+                }
+                using (SqlConnection connDef = new SqlConnection(strConDef))
                 {
                     //get default datafile instance path from instance and version check
                     string query = "SELECT SERVERPROPERTY('productversion'),SERVERPROPERTY('instancedefaultdatapath') AS [DefaultFile],SERVERPROPERTY('edition') AS [edition]";
@@ -1182,11 +1210,11 @@ namespace Pylon_Setup
                 {
                     strSqlInst = strSqlInst.TrimEnd().Substring(0, strSqlInst.LastIndexOf('\\'));
                     strSqlInst = strSqlInst.TrimEnd().Substring(0, strSqlInst.LastIndexOf('\\'));
-                    args1 = "advfirewall firewall add rule name=\"SQL Server Browser CALNENIA17\" dir=in action=allow program= \" " + strSqlInst + "\\Program Files (x86)\\Microsoft SQL Server\\90\\Shared\\sqlbrowser.exe \" enable = yes";
+                    args1 = "advfirewall firewall add rule name=\"SQL Server Browser CALNENIA17\" dir=in action=allow program= \"" + strSqlInst + "\\Program Files (x86)\\Microsoft SQL Server\\90\\Shared\\sqlbrowser.exe\" enable = yes";
                 }
                 else
                 {
-                    args1 = "advfirewall firewall add rule name=\"SQL Server Browser CALNENIA17\" dir=in action=allow program= \" " + strSqlInst + "\\90\\Shared\\sqlbrowser.exe \" enable = yes";
+                    args1 = "advfirewall firewall add rule name=\"SQL Server Browser CALNENIA17\" dir=in action=allow program= \"" + strSqlInst + "\\90\\Shared\\sqlbrowser.exe\" enable = yes";
                 }
 
                 Process process4b = new Process();
@@ -1220,9 +1248,9 @@ namespace Pylon_Setup
                 process6.Start();
                 process6.WaitForExit();
 
-                // The dynamic port is read from a fixed instance key, independent of
-                // SqlInstanceName. A missing or empty value skips the rule.
-                string strSqlA = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server\MSSQL11.CALNENIA17\MSSQLServer\SuperSocketNetLib\Tcp\IPAll", "TcpDynamicPorts", null);
+                // The dynamic port is read from the chosen instance's key. A missing or empty value
+                // skips the rule.
+                string strSqlA = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server\" + strInstId + @"\MSSQLServer\SuperSocketNetLib\Tcp\IPAll", "TcpDynamicPorts", null);
                 if (!string.IsNullOrEmpty(strSqlA))
                 {
                     args1 = "advfirewall firewall add rule name=\"Open Dynamic Port for CALNENIA17\" dir=in action=allow protocol=TCP localport=" + strSqlA;
