@@ -657,11 +657,9 @@ namespace Pylon_Setup
             {
                 Form1.GlobalV.sInstPath = Form1.GlobalV.sInstPath + @"\";
             }
-            string sIns = Form1.GlobalV.sInstPath.Trim();
             // The service name embeds the install path with each backslash replaced by "|". For
             // example, C:\App\ becomes C:|App|. sc.exe must use exactly this name.
-            sIns = sIns.Replace(@"\", "|");
-            string ServName = string.Format("Poseidon Service Server32 ({0})", sIns);
+            string ServName = ServiceName();
 
             Process processSrvIns = new Process();
             processSrvIns.StartInfo.FileName = Form1.GlobalV.sInstPath + "Poseidon.ServiceServer32.exe";
@@ -690,8 +688,8 @@ namespace Pylon_Setup
         }
 
         /// <summary>
-        /// The name InstallService registers: the install path, ending in a backslash, with each
-        /// backslash replaced by "|".
+        /// The service's name, as InstallService registers it and the other service calls use it: the
+        /// install path, ending in a backslash, with each backslash replaced by "|".
         /// </summary>
         string ServiceName()
         {
