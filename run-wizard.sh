@@ -4,10 +4,10 @@
 set -eu
 top=$(cd "$(dirname "$0")" && pwd)
 run=$(mkdir -p "${1:-$top/run}" && cd "${1:-$top/run}" && pwd)
-for project in 001_PylonSetup/Pylon_Setup.csproj stubs/Programs/Programs.csproj stubs/SqlServer/ExpressSetup/ExpressSetup.csproj; do
+for project in Pylon_Setup/Pylon_Setup.csproj stubs/Programs/Programs.csproj stubs/SqlServer/ExpressSetup/ExpressSetup.csproj; do
     dotnet build "$top/$project" -nologo -v q >/dev/null
 done
-cp "$top"/001_PylonSetup/bin/Debug/net48/*.dll "$top"/001_PylonSetup/bin/Debug/net48/Pylon_Setup.exe* "$run/"
+cp "$top"/Pylon_Setup/bin/Debug/net48/*.dll "$top"/Pylon_Setup/bin/Debug/net48/Pylon_Setup.exe* "$run/"
 bash "$top/stubs/media.sh" "$run"
 export PATH=$run/bin:$PATH MONO_IOMAP=all
 export SQLSERVER_STANDIN_ROOT=${SQLSERVER_STANDIN_ROOT:-$run/sqlserver} STANDIN_RECORDS=$run/standin-records.log
