@@ -18,7 +18,7 @@ namespace Pylon_Setup
         /// Tab control for the wizard pages that shows its tab headers only in the designer, so at
         /// run time the code alone decides which page is shown.
         /// </summary>
-        private class YourTabControl : TabControl
+        private class HeaderlessTabControl : TabControl
         {
             protected override void WndProc(ref Message m)
             {

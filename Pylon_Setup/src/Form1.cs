@@ -242,7 +242,7 @@ namespace Pylon_Setup
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem66;
         private System.Windows.Forms.TabPage tabPage18;
         private DevExpress.XtraEditors.TileControl tileControl16;
-        private Form1.YourTabControl yourTabControl1;
+        private Form1.HeaderlessTabControl headerlessTabControl1;
         #endregion
 
         private System.ComponentModel.IContainer components = null;

@@ -28,7 +28,7 @@ public partial class XtraForm1 : XtraForm
 		components = new System.ComponentModel.Container();
 		tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 		pictureBox3 = new System.Windows.Forms.PictureBox();
-		tabControl1 = new YourTabControl();
+		tabControl1 = new HeaderlessTabControl();
 		tabPage1 = new System.Windows.Forms.TabPage();
 		layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
 		pictureBox1 = new System.Windows.Forms.PictureBox();

@@ -79,7 +79,7 @@ namespace Pylon_Setup
         /// Tab control that answers one window message itself instead of passing it to the base
         /// control.
         /// </summary>
-        private class YourTabControl : System.Windows.Forms.TabControl
+        private class HeaderlessTabControl : System.Windows.Forms.TabControl
         {
             protected override void WndProc(ref Message m)
             {

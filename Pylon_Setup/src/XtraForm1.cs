@@ -12,7 +12,7 @@ namespace Pylon_Setup {
         public static int iInstType;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.PictureBox pictureBox3;
-        private YourTabControl tabControl1;
+        private HeaderlessTabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private System.Windows.Forms.PictureBox pictureBox1;
