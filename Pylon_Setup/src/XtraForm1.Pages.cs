@@ -42,25 +42,25 @@ namespace Pylon_Setup
                     }
                     else if (tabControl1.SelectedTab == tabProducts)
                     {
-                        // bNeedUpd becomes true if at least one selected product has no local
-                        // setup. bNoUpd becomes true if a download still leaves a package missing.
-                        Boolean bNeedUpd = false;
-                        Boolean bNoUpd = false;
+                        // bNeedDownload becomes true if at least one selected product has no
+                        // local setup. bStillMissing becomes true if a download still leaves a
+                        // package missing.
+                        Boolean bNeedDownload = false;
+                        Boolean bStillMissing = false;
                         foreach (int number in lProducts)
                         {
                             InstallApp myIns = new InstallApp();
                             myIns.ProdInitValues(number);
-                            if (myIns.CheckLocalSetup()) { }
-                            else
+                            if (!myIns.CheckLocalSetup())
                             {
-                                bNeedUpd = true;
+                                bNeedDownload = true;
                             }
                         }
                         
                         // Requiring lProducts.Count > 0 means that with no product ticked, "next"
                         // does nothing and the wizard stays on the products tab. Neither branch
                         // below runs in that case.
-                        if (bNeedUpd && lProducts.Count>0)
+                        if (bNeedDownload && lProducts.Count>0)
                         {
                             // The flag is cleared before the dialog opens, so only an explicit
                             // confirmation inside UserControlDownload can start the downloads.
@@ -78,8 +78,7 @@ namespace Pylon_Setup
                                 {
                                     InstallApp myIns = new InstallApp();
                                     myIns.ProdInitValues(number);
-                                    if (myIns.CheckLocalSetup()) { }
-                                    else
+                                    if (!myIns.CheckLocalSetup())
                                     {
                                         GlobalV.iNextPack = number;
                                         UserDnlProgress myUcDnl1 = new UserDnlProgress();
@@ -93,14 +92,14 @@ namespace Pylon_Setup
                                     // tab.
                                     if (!myIns.CheckLocalSetup())
                                     {
-                                        bNoUpd = true;
+                                        bStillMissing = true;
                                         break;
                                     }
                                 }
                                 // The wizard moves to the installation-type tab only when every
                                 // selected product was confirmed locally. If the download dialog
                                 // is declined, the wizard stays where it is.
-                                if (!bNoUpd)
+                                if (!bStillMissing)
                                 {
                                     tabControl1.SelectedTab = tabInstType;
                                     windowsUIButtonPanel1.Buttons[0].Properties.Visible = true;
@@ -177,7 +176,7 @@ namespace Pylon_Setup
         /// Tile elements are cleared before they are rebuilt. This handler runs each time the tab
         /// is entered, and without the clear the text and images would pile up on every visit.
         /// </summary>
-        private void tabPage2_Enter(object sender, EventArgs e)
+        private void tabProducts_Enter(object sender, EventArgs e)
         {
             tileControlExtra.AllowDrag = false;
             tileControlExtra.AllowDragTilesBetweenGroups = false;
@@ -198,8 +197,8 @@ namespace Pylon_Setup
             tileItemExtram.Elements.Add(mm1);
             // The normal background and border are both set to white, so the tile shows no visible
             // frame until it is checked or hovered.
-            tileItemExtram.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemExtram.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemExtram.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemExtram.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemExtralog.Elements.Clear();
             DevExpress.XtraEditors.TileItemElement logg = new DevExpress.XtraEditors.TileItemElement();
@@ -212,8 +211,8 @@ namespace Pylon_Setup
             logg1.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
             logg1.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
             tileItemExtralog.Elements.Add(logg1);
-            tileItemExtralog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemExtralog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemExtralog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemExtralog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemExtraTax.Elements.Clear();
             DevExpress.XtraEditors.TileItemElement taxx = new DevExpress.XtraEditors.TileItemElement();
@@ -225,8 +224,8 @@ namespace Pylon_Setup
             taxx1.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.Squeeze;
             taxx1.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
             tileItemExtraTax.Elements.Add(taxx1);
-            tileItemExtraTax.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemExtraTax.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemExtraTax.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemExtraTax.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileControlBusiness.AllowDrag = false;
             tileControlBusiness.AllowDragTilesBetweenGroups = false;
@@ -243,8 +242,8 @@ namespace Pylon_Setup
             mm3.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
             mm3.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
             tileItemBmisth.Elements.Add(mm3);
-            tileItemBmisth.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemBmisth.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemBmisth.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemBmisth.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemBlog.Elements.Clear();
             DevExpress.XtraEditors.TileItemElement blogg1 = new DevExpress.XtraEditors.TileItemElement();
@@ -257,8 +256,8 @@ namespace Pylon_Setup
             logg2.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
             logg2.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
             tileItemBlog.Elements.Add(logg2);
-            tileItemBlog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemBlog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemBlog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemBlog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemBusinessTax.Elements.Clear();
             // Unlike the other tiles, this one puts its text and image on a single element instead
@@ -271,8 +270,8 @@ namespace Pylon_Setup
             taxx1b.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
             taxx1b.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
             tileItemBusinessTax.Elements.Add(taxx1b);
-            tileItemBusinessTax.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemBusinessTax.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemBusinessTax.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemBusinessTax.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileControlHyper.AllowDrag = false;
             tileControlHyper.AllowDragTilesBetweenGroups = false;
@@ -289,8 +288,8 @@ namespace Pylon_Setup
             hrraa1.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
             hrraa1.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
             tileItemHyprerM.Elements.Add(hrraa1);
-            tileItemHyprerM.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemHyprerM.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemHyprerM.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemHyprerM.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemHyperLog.Elements.Clear();
             DevExpress.XtraEditors.TileItemElement hrloga1 = new DevExpress.XtraEditors.TileItemElement();
@@ -302,8 +301,8 @@ namespace Pylon_Setup
             hrloga2.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
             hrloga2.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
             tileItemHyperLog.Elements.Add(hrloga2);
-            tileItemHyperLog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemHyperLog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemHyperLog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemHyperLog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileControlPylonHRM.AllowDrag = false;
             tileControlPylonHRM.AllowDragTilesBetweenGroups = false;
@@ -317,8 +316,8 @@ namespace Pylon_Setup
             mm5.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
             mm5.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopLeft;
             tileItemPylonHRM.Elements.Add(mm5);
-            tileItemPylonHRM.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemPylonHRM.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemPylonHRM.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemPylonHRM.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemPylonAccOffice.Elements.Clear();
             DevExpress.XtraEditors.TileItemElement logg5 = new DevExpress.XtraEditors.TileItemElement();
@@ -328,8 +327,8 @@ namespace Pylon_Setup
             logg5.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
             logg5.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopLeft;
             tileItemPylonAccOffice.Elements.Add(logg5);
-            tileItemPylonAccOffice.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            tileItemPylonAccOffice.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            tileItemPylonAccOffice.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            tileItemPylonAccOffice.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
        
         }
 
@@ -415,21 +414,21 @@ namespace Pylon_Setup
         {
             vGridControl1.Rows.Clear();
 
-            DevExpress.XtraVerticalGrid.Rows.EditorRow editorRowLicence1Installation = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
-            editorRowLicence1Installation.Properties.Caption = "Τύπος Εγκατάστασης  ";
-            editorRowLicence1Installation.Properties.Value = string.Empty;
+            DevExpress.XtraVerticalGrid.Rows.EditorRow editorRowInstallType = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
+            editorRowInstallType.Properties.Caption = "Τύπος Εγκατάστασης  ";
+            editorRowInstallType.Properties.Value = string.Empty;
 
-            DevExpress.XtraVerticalGrid.Rows.EditorRow editorRow1Hardware1 = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
-            editorRow1Hardware1.Properties.Caption = "Server Name  ";
-            editorRow1Hardware1.Properties.Value = string.Empty;
+            DevExpress.XtraVerticalGrid.Rows.EditorRow editorRowServerName = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
+            editorRowServerName.Properties.Caption = "Server Name  ";
+            editorRowServerName.Properties.Value = string.Empty;
 
-            DevExpress.XtraVerticalGrid.Rows.EditorRow editorRow1Hardware2 = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
-            editorRow1Hardware2.Properties.Caption = "Φάκελος Εγκατάστασης  ";
-            editorRow1Hardware2.Properties.Value = string.Empty;
+            DevExpress.XtraVerticalGrid.Rows.EditorRow editorRowInstallFolder = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
+            editorRowInstallFolder.Properties.Caption = "Φάκελος Εγκατάστασης  ";
+            editorRowInstallFolder.Properties.Value = string.Empty;
 
-            vGridControl1.Rows.Add(editorRowLicence1Installation);
-            vGridControl1.Rows.Add(editorRow1Hardware1);
-            vGridControl1.Rows.Add(editorRow1Hardware2);
+            vGridControl1.Rows.Add(editorRowInstallType);
+            vGridControl1.Rows.Add(editorRowServerName);
+            vGridControl1.Rows.Add(editorRowInstallFolder);
         }
 
         private void tabReview_Enter(object sender, EventArgs e)
@@ -510,12 +509,12 @@ namespace Pylon_Setup
                     strIntPath = myIns.sInstPath.Remove(pos);
                     strIntPath += "epsilon net";
                 }
-                DevExpress.XtraVerticalGrid.Rows.EditorRow editorRowLicence1ProductType = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
+                DevExpress.XtraVerticalGrid.Rows.EditorRow editorRowProduct = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
                 // Only the first product row gets the "Applications" caption. Later rows get a
                 // single space, so the list reads as one group.
-                editorRowLicence1ProductType.Properties.Caption = (c > 0) ? " " : "Εφαρμογές  ";
-                editorRowLicence1ProductType.Properties.Value = myIns.sAppName;
-                vGridControl1.Rows.Add(editorRowLicence1ProductType);
+                editorRowProduct.Properties.Caption = (c > 0) ? " " : "Εφαρμογές  ";
+                editorRowProduct.Properties.Value = myIns.sAppName;
+                vGridControl1.Rows.Add(editorRowProduct);
                 c++;
             }
 

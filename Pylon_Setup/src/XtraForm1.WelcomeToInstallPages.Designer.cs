@@ -466,7 +466,7 @@ namespace Pylon_Setup
             this.tabProducts.Size = new System.Drawing.Size(986, 541);
             this.tabProducts.TabIndex = 1;
             this.tabProducts.Text = "tabProducts";
-            this.tabProducts.Enter += new System.EventHandler(this.tabPage2_Enter);
+            this.tabProducts.Enter += new System.EventHandler(this.tabProducts_Enter);
             // 
             // tileControlPylonHRM
             // 

@@ -361,11 +361,11 @@ namespace Pylon_Setup {
             if (iSQLState!=3&&iSQLState!=4) {
                 switch (iInstType) {
                     case 1:
-                    var y=new SetupWizardLib.InstallApp();
+                    var standaloneApp=new SetupWizardLib.InstallApp();
                     // The head of lProducts is only read here, not removed; bgw2_Completed removes
                     // it once that product has been installed.
-                    y.ProdInitValues(lProducts[0]);
-                    progressPanel1.Caption="Έγκατάσταση "+y.sAppName;
+                    standaloneApp.ProdInitValues(lProducts[0]);
+                    progressPanel1.Caption="Έγκατάσταση "+standaloneApp.sAppName;
                     BackgroundWorker bgw2=new BackgroundWorker();
                     bgw2.DoWork+=bgw2_DoWork;
                     bgw2.RunWorkerCompleted+=bgw2_Completed;
@@ -375,9 +375,9 @@ namespace Pylon_Setup {
                     // so install types 1 and 2 both restore the local database; the difference
                     // between them is carried only by iInstType, which ConfigApp receives.
                     case 2:
-                    var y2=new SetupWizardLib.InstallApp();
-                    y2.ProdInitValues(lProducts[0]);
-                    progressPanel1.Caption="Έγκατάσταση "+y2.sAppName;
+                    var serverApp=new SetupWizardLib.InstallApp();
+                    serverApp.ProdInitValues(lProducts[0]);
+                    progressPanel1.Caption="Έγκατάσταση "+serverApp.sAppName;
                     BackgroundWorker bgw3=new BackgroundWorker();
                     bgw3.DoWork+=bgw2_DoWork;
                     bgw3.RunWorkerCompleted+=bgw2_Completed;
@@ -395,34 +395,34 @@ namespace Pylon_Setup {
         /// </summary>
         public void bgw2_DoWork(object sender, DoWorkEventArgs e) {
             int iProduct=(int)e.Argument;
-            var y=new SetupWizardLib.InstallApp();
-            y.ProdInitValues(iProduct);
-            y.SetupPrerequisites();
+            var app=new SetupWizardLib.InstallApp();
+            app.ProdInitValues(iProduct);
+            app.SetupPrerequisites();
             // The result of SetupApp does not decide anything: the database and configuration
             // steps below run whether or not it succeeded.
-            if (y.SetupApp()) { } else { }
-            y.sInstanceName="EPSILON17";
-            y.sSQLusr="sa";
-            y.sSQLuPass="<sa-password>";
+            app.SetupApp();
+            app.sInstanceName="EPSILON17";
+            app.sSQLusr="sa";
+            app.sSQLuPass="<sa-password>";
             // An existing database is replaced only when the user answers Yes; on No, Restoredb is
             // skipped but ConfigApp still runs against the existing database.
-            if (y.CheckIfDbExists()==1) {
-                Invoke((MethodInvoker)(() => progressPanel1.Caption="Database "+y.strDBname+" Already exists !"));
+            if (app.CheckIfDbExists()==1) {
+                Invoke((MethodInvoker)(() => progressPanel1.Caption="Database "+app.strDBname+" Already exists !"));
                 if ((DialogResult)Invoke(new System.Func<DialogResult>(() => MessageBox
                     .Show(this, "H Βαση δεδομένων υπάρχει ήδη. Θέλετε να διαγραφεί;",
                           "Αντικατάσταση Υπάρχουσας Βάσης!", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation,
                           MessageBoxDefaultButton.Button1)))==DialogResult.Yes) {
-                    Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n (Overwriting) Database : "+y.strDBname+"\r\n"));
-                    y.Restoredb(iProduct);
+                    Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n (Overwriting) Database : "+app.strDBname+"\r\n"));
+                    app.Restoredb(iProduct);
                 }
             } else {
-                Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n Database : "+y.strDBname+"\r\n"));
-                y.Restoredb(iProduct);
+                Invoke((MethodInvoker)(() => progressPanel1.Caption+="\r\n Database : "+app.strDBname+"\r\n"));
+                app.Restoredb(iProduct);
             }
 
             // Configuration runs on every path, whether the database was restored, kept or
             // overwritten.
-            y.ConfigApp(iInstType, GlobalV.bFullUserAccess);
+            app.ConfigApp(iInstType, GlobalV.bFullUserAccess);
         }
 
         /// <summary>
@@ -444,9 +444,9 @@ namespace Pylon_Setup {
             // completed tab is shown once it is empty.
             lProducts.RemoveAt(0);
             if (lProducts.Count>0) {
-                var z=new SetupWizardLib.InstallApp();
-                z.ProdInitValues(lProducts[0]);
-                progressPanel1.Caption="Έγκατάσταση "+z.sAppName;
+                var nextApp=new SetupWizardLib.InstallApp();
+                nextApp.ProdInitValues(lProducts[0]);
+                progressPanel1.Caption="Έγκατάσταση "+nextApp.sAppName;
                 BackgroundWorker bgw2=new BackgroundWorker();
                 bgw2.DoWork+=bgw2_DoWork;
                 bgw2.RunWorkerCompleted+=bgw2_Completed;
@@ -468,14 +468,14 @@ namespace Pylon_Setup {
         /// </summary>
         public void bgw3_DoWork(object sender, DoWorkEventArgs e) {
             int iProduct=(int)e.Argument;
-            var y=new SetupWizardLib.InstallApp();
-            y.ProdInitValues(iProduct);
-            y.SetupPrerequisites();
-            if (y.SetupApp()) {
-                y.sServerName=GlobalV.sServerName;
-                y.sInstanceName=GlobalV.SqlInstanceName;
-                y.ConfigApp(iInstType, GlobalV.bFullUserAccess);
-            } else { }
+            var app=new SetupWizardLib.InstallApp();
+            app.ProdInitValues(iProduct);
+            app.SetupPrerequisites();
+            if (app.SetupApp()) {
+                app.sServerName=GlobalV.sServerName;
+                app.sInstanceName=GlobalV.SqlInstanceName;
+                app.ConfigApp(iInstType, GlobalV.bFullUserAccess);
+            }
         }
 
         /// <summary>
@@ -493,13 +493,13 @@ namespace Pylon_Setup {
             progressPanel1.Caption="Η εγκατάσταση της εφαρμογής ολοκληρώθηκε ";
             lProducts.RemoveAt(0);
             if (lProducts.Count>0) {
-                var z=new SetupWizardLib.InstallApp();
-                z.ProdInitValues(lProducts[0]);
-                progressPanel1.Caption="Έγκατάσταση "+z.sAppName;
-                BackgroundWorker bgw2=new BackgroundWorker();
-                bgw2.DoWork+=bgw3_DoWork;
-                bgw2.RunWorkerCompleted+=bgw3_Completed;
-                bgw2.RunWorkerAsync(lProducts[0]);
+                var nextApp=new SetupWizardLib.InstallApp();
+                nextApp.ProdInitValues(lProducts[0]);
+                progressPanel1.Caption="Έγκατάσταση "+nextApp.sAppName;
+                BackgroundWorker bgw3=new BackgroundWorker();
+                bgw3.DoWork+=bgw3_DoWork;
+                bgw3.RunWorkerCompleted+=bgw3_Completed;
+                bgw3.RunWorkerAsync(lProducts[0]);
             } else {
                 tabControl1.SelectedTab=tabCompleted;
                 windowsUIButtonPanel1.Buttons[0].Properties.Visible=false;
