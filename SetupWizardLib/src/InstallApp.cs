@@ -301,27 +301,27 @@ namespace SetupWizardLib
             // Every descendant must carry a "key" attribute, or .Value throws
             // NullReferenceException. Exactly one of them must have key "server", or Single
             // throws.
-            XElement Key_ACHType = dictelem.Descendants().Where(arg => arg.Attribute("key").Value == "server").Single();
+            XElement serverKey = dictelem.Descendants().Where(arg => arg.Attribute("key").Value == "server").Single();
 
             // Types 1 and 2 always point at the instance on this machine. Any other type uses the
             // server name the user entered.
             if (type == 2 || type == 1)
-                Key_ACHType.Attribute("value").Value = Environment.MachineName + @"\" + sInstanceName;
+                serverKey.Attribute("value").Value = Environment.MachineName + @"\" + sInstanceName;
             else
             {
                 // With no instance, the bare server name is written. With no server name, the
                 // value is cleared even if an instance was given.
                 if (String.IsNullOrEmpty(sInstanceName) && !String.IsNullOrEmpty(sServerName))
                 {
-                    Key_ACHType.Attribute("value").Value = sServerName;
+                    serverKey.Attribute("value").Value = sServerName;
                 }
                 else if (String.IsNullOrEmpty(sServerName))
                 {
-                    Key_ACHType.Attribute("value").Value = String.Empty;
+                    serverKey.Attribute("value").Value = String.Empty;
                 }
                 else
                 {
-                    Key_ACHType.Attribute("value").Value = sServerName + @"\" + sInstanceName;
+                    serverKey.Attribute("value").Value = sServerName + @"\" + sInstanceName;
                 }
             }
 
@@ -341,8 +341,6 @@ namespace SetupWizardLib
                 DirectorySecurity dSecurity = dInfo.GetAccessControl();
 
                 WindowsIdentity wi = WindowsIdentity.GetCurrent();
-
-                AuthorizationRuleCollection arcc = dSecurity.GetAccessRules(true, true, typeof(NTAccount));
 
                 FileSystemAccessRule f = new FileSystemAccessRule(wi.Name,
                 FileSystemRights.FullControl,
@@ -424,16 +422,16 @@ namespace SetupWizardLib
             posInst = posInst.Replace(@"\", "|");
             var serviceName = string.Format("Poseidon Service Server32 ({0})", posInst);
 
-            Process processInstallpoSservice = new Process();
+            Process processInstallPosService = new Process();
             // This path relies on the trailing backslash ensured above.
-            processInstallpoSservice.StartInfo.FileName = instPath + "Poseidon.ServiceServer32.exe";
+            processInstallPosService.StartInfo.FileName = instPath + "Poseidon.ServiceServer32.exe";
             //---with security policy
-            processInstallpoSservice.StartInfo.Arguments = "/INSTALL";
-            processInstallpoSservice.StartInfo.RedirectStandardOutput = true;
-            processInstallpoSservice.StartInfo.UseShellExecute = false;
-            processInstallpoSservice.StartInfo.CreateNoWindow = true;
-            processInstallpoSservice.Start();
-            processInstallpoSservice.WaitForExit();
+            processInstallPosService.StartInfo.Arguments = "/INSTALL";
+            processInstallPosService.StartInfo.RedirectStandardOutput = true;
+            processInstallPosService.StartInfo.UseShellExecute = false;
+            processInstallPosService.StartInfo.CreateNoWindow = true;
+            processInstallPosService.Start();
+            processInstallPosService.WaitForExit();
 
             //---start the service with the proper name
             Process startservice = new Process();
@@ -486,7 +484,7 @@ namespace SetupWizardLib
             //Pylon Start,(local))PROTOTYPE_START_BASE.DAT,11012,"HerculesStart"
 
 
-            List<string> myliststr = new List<string>(new string[] {
+            List<string> listAliasFileName = new List<string>(new string[] {
                                         "Prototype Pylon Standard",
                                         "Prototype Pylon Advanced",
                                         "Prototype Pylon Start",
@@ -508,7 +506,7 @@ namespace SetupWizardLib
 
             // Several products point at the same alias file, for example ids 1, 12, 14 and 16.
             // Duplicates here are expected.
-            List<string> listAliasFilename = new List<string>(new string[] {
+            List<string> listFbConString = new List<string>(new string[] {
                                         "(local)PROTOTYPE_STANDARD_BASE.DAT",
                                         "(local)PROTOTYPE_ADVANCED_BASE.DAT",
                                         "(local)PROTOTYPE_START_BASE.DAT",
@@ -527,7 +525,7 @@ namespace SetupWizardLib
                                         "(local)PROTOTYPE_STANDARD_BASE.DAT"
             });
 
-            List<string> listFbConString = new List<string>(new string[]  
+            List<string> listApplicationName = new List<string>(new string[]  
                                         {
                                             "HerculesStandard",
                                             "HerculesAdvanced",
@@ -591,7 +589,7 @@ namespace SetupWizardLib
 
             // GUIDs
             //dbAliasesCfg
-            DatabaseAliasCfgFileName = DateTime.Now.ToString("yyyyMMddHHmmssfff_"); ;
+            DatabaseAliasCfgFileName = DateTime.Now.ToString("yyyyMMddHHmmssfff_");
             // The name is a 17-digit local timestamp down to milliseconds, then an underscore,
             // then a 36-character GUID. The timestamp part makes the names sort by creation time,
             // and the GUID keeps them distinct within the same millisecond.
@@ -601,7 +599,7 @@ namespace SetupWizardLib
             DatabaseAliasCfgID = Guid.NewGuid().ToString();
 
             //Alias filename depends on Pylon Product
-            AliasFileName = myliststr[iProdId - 1];
+            AliasFileName = listAliasFileName[iProdId - 1];
 
             //extensions
             ExplorerID = Guid.NewGuid().ToString();
@@ -611,24 +609,21 @@ namespace SetupWizardLib
             TouchID = Guid.NewGuid().ToString();
 
             //workAreaCFG
-            WorkAreaCfgFileName = DateTime.Now.ToString("yyyyMMddHHmmssfff_"); ;
+            WorkAreaCfgFileName = DateTime.Now.ToString("yyyyMMddHHmmssfff_");
             WorkAreaCfgFileName = WorkAreaCfgFileName + Guid.NewGuid().ToString();
 
             WorkAreaCfgFileNameID = Guid.NewGuid().ToString();
 
             //Applicationname depends on Pylon Product
-            ApplicationName = listFbConString[iProdId - 1];
+            ApplicationName = listApplicationName[iProdId - 1];
 
             //ListenerCfg
-            ListenersCfgFileName = DateTime.Now.ToString("yyyyMMddHHmmssfff_"); ;
+            ListenersCfgFileName = DateTime.Now.ToString("yyyyMMddHHmmssfff_");
             ListenersCfgFileName = ListenersCfgFileName + Guid.NewGuid().ToString();
 
             ListenersCfgID = Guid.NewGuid().ToString();
 
-            // FbConString takes its value from listAliasFilename, and ApplicationName above takes
-            // its value from listFbConString. Keep these pairings as they stand, since the
-            // returned positions depend on them.
-            FbConString = listAliasFilename[iProdId - 1];
+            FbConString = listFbConString[iProdId - 1];
 
 
 
@@ -660,91 +655,91 @@ namespace SetupWizardLib
         public void ConfigFirewallPylon()
         {
             //delete rules
-            Process processStopService = new Process();
-            processStopService.StartInfo.FileName = "netsh";
-            processStopService.StartInfo.Arguments = string.Format("advfirewall firewall delete rule name=\"Poseidon Service Server32\"");
-            processStopService.StartInfo.RedirectStandardOutput = true;
-            processStopService.StartInfo.UseShellExecute = false;
-            processStopService.StartInfo.CreateNoWindow = true;
-            processStopService.Start();
-            processStopService.WaitForExit();
+            Process processDeleteRule = new Process();
+            processDeleteRule.StartInfo.FileName = "netsh";
+            processDeleteRule.StartInfo.Arguments = string.Format("advfirewall firewall delete rule name=\"Poseidon Service Server32\"");
+            processDeleteRule.StartInfo.RedirectStandardOutput = true;
+            processDeleteRule.StartInfo.UseShellExecute = false;
+            processDeleteRule.StartInfo.CreateNoWindow = true;
+            processDeleteRule.Start();
+            processDeleteRule.WaitForExit();
 
-            Process processStopServiceUpd = new Process();
-            processStopServiceUpd.StartInfo.FileName = "netsh";
-            processStopServiceUpd.StartInfo.Arguments = string.Format("advfirewall firewall delete rule name=\"Pylon Clients updater\"");
-            processStopServiceUpd.StartInfo.RedirectStandardOutput = true;
-            processStopServiceUpd.StartInfo.UseShellExecute = false;
-            processStopServiceUpd.StartInfo.CreateNoWindow = true;
-            processStopServiceUpd.Start();
-            processStopServiceUpd.WaitForExit();
+            Process processDeleteUpdRule = new Process();
+            processDeleteUpdRule.StartInfo.FileName = "netsh";
+            processDeleteUpdRule.StartInfo.Arguments = string.Format("advfirewall firewall delete rule name=\"Pylon Clients updater\"");
+            processDeleteUpdRule.StartInfo.RedirectStandardOutput = true;
+            processDeleteUpdRule.StartInfo.UseShellExecute = false;
+            processDeleteUpdRule.StartInfo.CreateNoWindow = true;
+            processDeleteUpdRule.Start();
+            processDeleteUpdRule.WaitForExit();
 
             string sFwCommand;
             // The ports come from FillValues, which must run first. Otherwise localport is empty
             // and netsh rejects the rule.
             sFwCommand = "advfirewall firewall add rule name=\"Poseidon Service Server32\" dir=in action=allow protocol=TCP localport=" + strAppSrvPort;
-            Process processStartService = new Process();
-            processStartService.StartInfo.FileName = "netsh";
-            processStartService.StartInfo.Arguments = sFwCommand;
-            processStartService.StartInfo.RedirectStandardOutput = true;
-            processStartService.StartInfo.UseShellExecute = false;
-            processStartService.StartInfo.CreateNoWindow = true;
-            processStartService.Start();
-            processStartService.WaitForExit();
+            Process processAddRule = new Process();
+            processAddRule.StartInfo.FileName = "netsh";
+            processAddRule.StartInfo.Arguments = sFwCommand;
+            processAddRule.StartInfo.RedirectStandardOutput = true;
+            processAddRule.StartInfo.UseShellExecute = false;
+            processAddRule.StartInfo.CreateNoWindow = true;
+            processAddRule.Start();
+            processAddRule.WaitForExit();
 
             sFwCommand = "advfirewall firewall add rule name=\"Pylon Clients updater\" dir=in action=allow protocol=TCP localport=" + strUpdSrvPort;
-            Process processStartServiceUpd = new Process();
-            processStartServiceUpd.StartInfo.FileName = "netsh";
-            processStartServiceUpd.StartInfo.Arguments = sFwCommand;
-            processStartServiceUpd.StartInfo.RedirectStandardOutput = true;
-            processStartServiceUpd.StartInfo.UseShellExecute = false;
-            processStartServiceUpd.StartInfo.CreateNoWindow = true;
-            processStartServiceUpd.Start();
-            processStartServiceUpd.WaitForExit();
+            Process processAddUpdRule = new Process();
+            processAddUpdRule.StartInfo.FileName = "netsh";
+            processAddUpdRule.StartInfo.Arguments = sFwCommand;
+            processAddUpdRule.StartInfo.RedirectStandardOutput = true;
+            processAddUpdRule.StartInfo.UseShellExecute = false;
+            processAddUpdRule.StartInfo.CreateNoWindow = true;
+            processAddUpdRule.Start();
+            processAddUpdRule.WaitForExit();
         }
 
         public void ConfigFirewallPylonACC()
         {
             //delete rules
-            Process processStopService = new Process();
-            processStopService.StartInfo.FileName = "netsh";
+            Process processDeleteRule = new Process();
+            processDeleteRule.StartInfo.FileName = "netsh";
             // The ACC variant uses its own rule names, so it can coexist with the rules created by
             // ConfigFirewallPylon.
-            processStopService.StartInfo.Arguments = string.Format("advfirewall firewall delete rule name=\"Poseidon Service ACC Server32\"");
-            processStopService.StartInfo.RedirectStandardOutput = true;
-            processStopService.StartInfo.UseShellExecute = false;
-            processStopService.StartInfo.CreateNoWindow = true;
-            processStopService.Start();
-            processStopService.WaitForExit();
+            processDeleteRule.StartInfo.Arguments = string.Format("advfirewall firewall delete rule name=\"Poseidon Service ACC Server32\"");
+            processDeleteRule.StartInfo.RedirectStandardOutput = true;
+            processDeleteRule.StartInfo.UseShellExecute = false;
+            processDeleteRule.StartInfo.CreateNoWindow = true;
+            processDeleteRule.Start();
+            processDeleteRule.WaitForExit();
 
-            Process processStopServiceUpd = new Process();
-            processStopServiceUpd.StartInfo.FileName = "netsh";
-            processStopServiceUpd.StartInfo.Arguments = string.Format("advfirewall firewall delete rule name=\"Pylon Clients ACC updater\"");
-            processStopServiceUpd.StartInfo.RedirectStandardOutput = true;
-            processStopServiceUpd.StartInfo.UseShellExecute = false;
-            processStopServiceUpd.StartInfo.CreateNoWindow = true;
-            processStopServiceUpd.Start();
-            processStopServiceUpd.WaitForExit();
+            Process processDeleteUpdRule = new Process();
+            processDeleteUpdRule.StartInfo.FileName = "netsh";
+            processDeleteUpdRule.StartInfo.Arguments = string.Format("advfirewall firewall delete rule name=\"Pylon Clients ACC updater\"");
+            processDeleteUpdRule.StartInfo.RedirectStandardOutput = true;
+            processDeleteUpdRule.StartInfo.UseShellExecute = false;
+            processDeleteUpdRule.StartInfo.CreateNoWindow = true;
+            processDeleteUpdRule.Start();
+            processDeleteUpdRule.WaitForExit();
 
             string sFwCommand;
             sFwCommand = "advfirewall firewall add rule name=\"Poseidon Service ACC Server32\" dir=in action=allow protocol=TCP localport=" + strAppSrvPort;
-            Process processStartService = new Process();
-            processStartService.StartInfo.FileName = "netsh";
-            processStartService.StartInfo.Arguments = sFwCommand;
-            processStartService.StartInfo.RedirectStandardOutput = true;
-            processStartService.StartInfo.UseShellExecute = false;
-            processStartService.StartInfo.CreateNoWindow = true;
-            processStartService.Start();
-            processStartService.WaitForExit();
+            Process processAddRule = new Process();
+            processAddRule.StartInfo.FileName = "netsh";
+            processAddRule.StartInfo.Arguments = sFwCommand;
+            processAddRule.StartInfo.RedirectStandardOutput = true;
+            processAddRule.StartInfo.UseShellExecute = false;
+            processAddRule.StartInfo.CreateNoWindow = true;
+            processAddRule.Start();
+            processAddRule.WaitForExit();
 
             sFwCommand = "advfirewall firewall add rule name=\"Pylon Clients ACC updater\" dir=in action=allow protocol=TCP localport=" + strUpdSrvPort;
-            Process processStartServiceUpd = new Process();
-            processStartServiceUpd.StartInfo.FileName = "netsh";
-            processStartServiceUpd.StartInfo.Arguments = sFwCommand;
-            processStartServiceUpd.StartInfo.RedirectStandardOutput = true;
-            processStartServiceUpd.StartInfo.UseShellExecute = false;
-            processStartServiceUpd.StartInfo.CreateNoWindow = true;
-            processStartServiceUpd.Start();
-            processStartServiceUpd.WaitForExit();
+            Process processAddUpdRule = new Process();
+            processAddUpdRule.StartInfo.FileName = "netsh";
+            processAddUpdRule.StartInfo.Arguments = sFwCommand;
+            processAddUpdRule.StartInfo.RedirectStandardOutput = true;
+            processAddUpdRule.StartInfo.UseShellExecute = false;
+            processAddUpdRule.StartInfo.CreateNoWindow = true;
+            processAddUpdRule.Start();
+            processAddUpdRule.WaitForExit();
         }
 
         public void SqlInsertSN(string sn, int authtype)
