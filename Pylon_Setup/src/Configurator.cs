@@ -458,26 +458,26 @@ namespace Pylon_Setup
             strWorkPath = strWorkPath.Replace(@"\", "|");
             var serviceName = string.Format("Poseidon Service Server32 ({0})", strWorkPath);
 
-            var Start = new Process();
-            Start.StartInfo.FileName = GlobalV.sInstPath + "Poseidon.ServiceServer32.exe";
-            Start.StartInfo.Arguments = "/INSTALL";
-            Start.StartInfo.RedirectStandardOutput = true;
-            Start.StartInfo.UseShellExecute = false;
-            Start.StartInfo.CreateNoWindow = true;
-            Start.Start();
-            Start.WaitForExit();
+            var installService = new Process();
+            installService.StartInfo.FileName = GlobalV.sInstPath + "Poseidon.ServiceServer32.exe";
+            installService.StartInfo.Arguments = "/INSTALL";
+            installService.StartInfo.RedirectStandardOutput = true;
+            installService.StartInfo.UseShellExecute = false;
+            installService.StartInfo.CreateNoWindow = true;
+            installService.Start();
+            installService.WaitForExit();
             // The two-second pauses give the service control manager time to register or start the
             // service before the next step.
             Thread.Sleep(2000);
 
-            var Start1 = new Process();
-            Start1.StartInfo.FileName = "sc.exe";
-            Start1.StartInfo.Arguments = string.Format(" start \"{0}\"", serviceName);
-            Start1.StartInfo.RedirectStandardOutput = true;
-            Start1.StartInfo.UseShellExecute = false;
-            Start1.StartInfo.CreateNoWindow = true;
-            Start1.Start();
-            Start1.WaitForExit();
+            var startService = new Process();
+            startService.StartInfo.FileName = "sc.exe";
+            startService.StartInfo.Arguments = string.Format(" start \"{0}\"", serviceName);
+            startService.StartInfo.RedirectStandardOutput = true;
+            startService.StartInfo.UseShellExecute = false;
+            startService.StartInfo.CreateNoWindow = true;
+            startService.Start();
+            startService.WaitForExit();
             Thread.Sleep(2000);
         }
 
@@ -488,14 +488,14 @@ namespace Pylon_Setup
         {
             string mySetupPath = GlobalV.sInstPath;
             XDocument workAreaSettings = XDocument.Load(mySetupPath + @"\Storage\Global\Config\Work Areas\" + WorkAreaCfgFileName + ".cfg");
-            XElement xmlWorkAreaCfgID = workAreaSettings.XPathSelectElement("poWorkArea/Compress");
+            XElement xmlCompress = workAreaSettings.XPathSelectElement("poWorkArea/Compress");
             if (GlobalV.M_DataComp == 1)
             {
-                xmlWorkAreaCfgID.SetValue(true);
+                xmlCompress.SetValue(true);
             }
             else
             {
-                xmlWorkAreaCfgID.SetValue(false);
+                xmlCompress.SetValue(false);
             }
 
             workAreaSettings.Save(mySetupPath + @"\Storage\Global\Config\Work Areas\" + WorkAreaCfgFileName + ".cfg");

@@ -112,7 +112,7 @@ namespace Pylon_Setup
 			Lock = 0x00000008,
 			QueryLockStatus = 0x00000010,
 			ModifyBootConfig = 0x00000020,
-			StandardRightsRequired = 0xF0000,
+			StandardRightsRequired = STANDARD_RIGHTS_REQUIRED,
 			/// <summary>
 			/// Union of every right listed above plus the standard required rights.
 			/// </summary>
@@ -149,7 +149,7 @@ namespace Pylon_Setup
 			Interrogate = 0x00000080,
 			UserDefinedControl = 0x00000100,
 			Delete = 0x00010000,
-			StandardRightsRequired = 0xF0000,
+			StandardRightsRequired = STANDARD_RIGHTS_REQUIRED,
 			AllAccess = (StandardRightsRequired | QueryConfig | ChangeConfig |
 								 QueryStatus | EnumerateDependants | Start | Stop | PauseContinue |
 								 Interrogate | UserDefinedControl)

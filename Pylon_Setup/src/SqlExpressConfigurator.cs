@@ -117,9 +117,8 @@ namespace Pylon_Setup
                                             "να απαιτείται επανεκκίνηση και εκτέλεση της εγκατάστασης απο την αρχή ή " +
                                             "εγκατάσταση προαπαιτούμενων όπως το Microsoft.NET Framework 3.5 Service Pack 1");
                         }
-                        ; iReturnValue = 0;
+                        iReturnValue = 0;
                     }
-                    ;
                 } // try
                 catch (Exception ioe) when (ioe is InvalidOperationException || ioe is System.ComponentModel.Win32Exception)
                 {
@@ -127,7 +126,6 @@ namespace Pylon_Setup
                     MessageBox.Show("Πρόβλημα κατα την εγκατάσταση του SQL Server");
                     iReturnValue = 0;
                 }
-            ; // END SqlExpress setup
 
             return iReturnValue;
         }
@@ -159,8 +157,7 @@ namespace Pylon_Setup
                     }                    
                 }
             }            
-            RegistryView rView2 = Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32;
-            using (RegistryKey hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, rView2))
+            using (RegistryKey hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, rView))
             {
                 RegistryKey instanceKey = hklm.OpenSubKey(@"SOFTWARE\Wow6432Node\Microsoft\Microsoft SQL Server", false);
                 if (instanceKey != null)
@@ -195,7 +192,7 @@ namespace Pylon_Setup
                     }
                 }
                 localKey.Close();
-            };
+            }
             baseKey.Close();
             // The connection uses the machine name plus the instance name and SQL authentication
             // as sa.
@@ -207,12 +204,12 @@ namespace Pylon_Setup
                 {
                     sConStr = string.Format("Server={0}; User Id={1}; Password={2}; Database=master",
                                              System.Environment.MachineName + "\\" + SqlInstanceName, sSqlUsrN, sSqlUsrP);
-                    SqlConnection con = (new SqlConnection(sConStr));
+                    SqlConnection con = new SqlConnection(sConStr);
                     using (con)
                     {
                         sQuery = "SELECT SERVERPROPERTY('productversion')," +
                                  "SERVERPROPERTY('instancedefaultdatapath') AS [DefaultFile]";
-                        SqlCommand cmd = (new SqlCommand(sQuery, con)); cmd.CommandType = System.Data.CommandType.Text;
+                        SqlCommand cmd = new SqlCommand(sQuery, con); cmd.CommandType = System.Data.CommandType.Text;
                         con.Open();
                         IDataReader myReader = cmd.ExecuteReader();
                         // Only the first row is read, and the path stays unchanged when no row
@@ -221,9 +218,8 @@ namespace Pylon_Setup
                             {
                                 sInsDefDataPath = myReader.GetString(1);
                             }
-                        ;
                         con.Close();
-                    };
+                    }
                 }
             
                 catch (SqlException e)
@@ -232,8 +228,8 @@ namespace Pylon_Setup
                     // instance.
                     MessageBox.Show(e.Message);
                     MessageBox.Show("Το INSTANCE EPSILON17 του SQL Server είναι εγκατεστημένο αλλά η συνδεση σε αυτό είναι αδύνατη!");
-                };
-            };            
+                }
+            }            
         }
         #endregion
     }

@@ -541,7 +541,6 @@ namespace Pylon_Setup
                         // logical name of the data file. The log's logical name is assumed to be
                         // that name followed by "_Log".
                         DataTable dtFileList = restore.ReadFileList(server);
-                        DataRow r = dtFileList.Rows[0];
                         // Without a separator, the example data path C:\Data\ and the name
                         // PylonSQL give C:\Data\PylonSQL.mdf and C:\Data\PylonSQL_Log.ldf.
                         restore.RelocateFiles.Add(new RelocateFile(dtFileList.Rows[0][0].ToString(), string.Format("{0}{1}.mdf", Form1.GlobalV.sInsDefDataPath, strData)));
@@ -597,7 +596,6 @@ namespace Pylon_Setup
                     restore.ReplaceDatabase = false;
                     restore.NoRecovery = false;
                     DataTable dtFileList = restore.ReadFileList(server);
-                    DataRow r = dtFileList.Rows[0];
                     restore.RelocateFiles.Add(new RelocateFile(dtFileList.Rows[0][0].ToString(), string.Format("{0}{1}.mdf", Form1.GlobalV.sInsDefDataPath, strData)));
                     restore.RelocateFiles.Add(new RelocateFile(dtFileList.Rows[0][0].ToString() + "_Log", string.Format("{0}{1}_Log.ldf", Form1.GlobalV.sInsDefDataPath, strData)));
                     server.KillAllProcesses(strData);
