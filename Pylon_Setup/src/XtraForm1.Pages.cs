@@ -185,45 +185,45 @@ namespace Pylon_Setup
             tileControlExtra.ItemCheckMode = DevExpress.XtraEditors.TileItemCheckMode.Multiple;
 
             tileItemExtram.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement mm = new DevExpress.XtraEditors.TileItemElement();
-            mm.Text = "<COLOR=Black><SIZE=+1><b>Extra<br>Μισθοδοσία</b></SIZE><COLOR>";
-            mm.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            tileItemExtram.Elements.Add(mm);
+            DevExpress.XtraEditors.TileItemElement extramText = new DevExpress.XtraEditors.TileItemElement();
+            extramText.Text = "<COLOR=Black><SIZE=+1><b>Extra<br>Μισθοδοσία</b></SIZE><COLOR>";
+            extramText.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            tileItemExtram.Elements.Add(extramText);
 
-            DevExpress.XtraEditors.TileItemElement mm1 = new DevExpress.XtraEditors.TileItemElement();
-            mm1.Image = global::Pylon_Setup.Properties.Resources.Extra_Misthodosia_120;
-            mm1.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            mm1.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
-            tileItemExtram.Elements.Add(mm1);
+            DevExpress.XtraEditors.TileItemElement extramImage = new DevExpress.XtraEditors.TileItemElement();
+            extramImage.Image = global::Pylon_Setup.Properties.Resources.Extra_Misthodosia_120;
+            extramImage.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            extramImage.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
+            tileItemExtram.Elements.Add(extramImage);
             // The normal background and border are both set to white, so the tile shows no visible
             // frame until it is checked or hovered.
             tileItemExtram.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemExtram.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemExtralog.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement logg = new DevExpress.XtraEditors.TileItemElement();
-            logg.Text = "<b><COLOR=Black><SIZE=+1>Extra<br>Λογιστική</SIZE><COLOR></b>";
-            logg.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            tileItemExtralog.Elements.Add(logg);
+            DevExpress.XtraEditors.TileItemElement extralogText = new DevExpress.XtraEditors.TileItemElement();
+            extralogText.Text = "<b><COLOR=Black><SIZE=+1>Extra<br>Λογιστική</SIZE><COLOR></b>";
+            extralogText.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            tileItemExtralog.Elements.Add(extralogText);
 
-            DevExpress.XtraEditors.TileItemElement logg1 = new DevExpress.XtraEditors.TileItemElement();
-            logg1.Image = global::Pylon_Setup.Properties.Resources.Extra_Logistiki_120;
-            logg1.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            logg1.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
-            tileItemExtralog.Elements.Add(logg1);
+            DevExpress.XtraEditors.TileItemElement extralogImage = new DevExpress.XtraEditors.TileItemElement();
+            extralogImage.Image = global::Pylon_Setup.Properties.Resources.Extra_Logistiki_120;
+            extralogImage.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            extralogImage.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
+            tileItemExtralog.Elements.Add(extralogImage);
             tileItemExtralog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemExtralog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemExtraTax.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement taxx = new DevExpress.XtraEditors.TileItemElement();
-            taxx.Text = "<b><COLOR=Black><SIZE=+1>Extra<br>Tax System</SIZE><COLOR></b>";
-            taxx.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            tileItemExtraTax.Elements.Add(taxx);
-            DevExpress.XtraEditors.TileItemElement taxx1 = new DevExpress.XtraEditors.TileItemElement();
-            taxx1.Image = global::Pylon_Setup.Properties.Resources.tax_system_120;
-            taxx1.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.Squeeze;
-            taxx1.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
-            tileItemExtraTax.Elements.Add(taxx1);
+            DevExpress.XtraEditors.TileItemElement extraTaxText = new DevExpress.XtraEditors.TileItemElement();
+            extraTaxText.Text = "<b><COLOR=Black><SIZE=+1>Extra<br>Tax System</SIZE><COLOR></b>";
+            extraTaxText.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            tileItemExtraTax.Elements.Add(extraTaxText);
+            DevExpress.XtraEditors.TileItemElement extraTaxImage = new DevExpress.XtraEditors.TileItemElement();
+            extraTaxImage.Image = global::Pylon_Setup.Properties.Resources.tax_system_120;
+            extraTaxImage.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.Squeeze;
+            extraTaxImage.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
+            tileItemExtraTax.Elements.Add(extraTaxImage);
             tileItemExtraTax.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemExtraTax.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
@@ -232,44 +232,44 @@ namespace Pylon_Setup
             tileControlBusiness.ItemCheckMode = DevExpress.XtraEditors.TileItemCheckMode.Multiple;
 
             tileItemBmisth.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement mm2 = new DevExpress.XtraEditors.TileItemElement();
-            mm2.Text = "<b><COLOR=Black><SIZE=+1>Business<br>Μισθοδοσία</SIZE><COLOR></b>";
-            mm2.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            tileItemBmisth.Elements.Add(mm2);
+            DevExpress.XtraEditors.TileItemElement bmisthText = new DevExpress.XtraEditors.TileItemElement();
+            bmisthText.Text = "<b><COLOR=Black><SIZE=+1>Business<br>Μισθοδοσία</SIZE><COLOR></b>";
+            bmisthText.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            tileItemBmisth.Elements.Add(bmisthText);
 
-            DevExpress.XtraEditors.TileItemElement mm3 = new DevExpress.XtraEditors.TileItemElement();
-            mm3.Image = global::Pylon_Setup.Properties.Resources.Business_Misthodosia_120;
-            mm3.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            mm3.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
-            tileItemBmisth.Elements.Add(mm3);
+            DevExpress.XtraEditors.TileItemElement bmisthImage = new DevExpress.XtraEditors.TileItemElement();
+            bmisthImage.Image = global::Pylon_Setup.Properties.Resources.Business_Misthodosia_120;
+            bmisthImage.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            bmisthImage.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
+            tileItemBmisth.Elements.Add(bmisthImage);
             tileItemBmisth.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemBmisth.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemBlog.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement blogg1 = new DevExpress.XtraEditors.TileItemElement();
-            blogg1.Text = "<b><COLOR=Black><SIZE=+1>Business<br>Λογιστική</SIZE><COLOR></b>";
-            blogg1.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            tileItemBlog.Elements.Add(blogg1);
+            DevExpress.XtraEditors.TileItemElement blogText = new DevExpress.XtraEditors.TileItemElement();
+            blogText.Text = "<b><COLOR=Black><SIZE=+1>Business<br>Λογιστική</SIZE><COLOR></b>";
+            blogText.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            tileItemBlog.Elements.Add(blogText);
 
-            DevExpress.XtraEditors.TileItemElement logg2 = new DevExpress.XtraEditors.TileItemElement();
-            logg2.Image = global::Pylon_Setup.Properties.Resources.Business_Logistiki_120;
-            logg2.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            logg2.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
-            tileItemBlog.Elements.Add(logg2);
+            DevExpress.XtraEditors.TileItemElement blogImage = new DevExpress.XtraEditors.TileItemElement();
+            blogImage.Image = global::Pylon_Setup.Properties.Resources.Business_Logistiki_120;
+            blogImage.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            blogImage.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
+            tileItemBlog.Elements.Add(blogImage);
             tileItemBlog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemBlog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemBusinessTax.Elements.Clear();
             // Unlike the other tiles, this one puts its text and image on a single element instead
             // of two.
-            DevExpress.XtraEditors.TileItemElement taxx1b = new DevExpress.XtraEditors.TileItemElement();
-            taxx1b.Text = "<b><COLOR=Black><SIZE=+1>Business<br>Tax Sytem</SIZE><COLOR></b>";
-            taxx1b.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            DevExpress.XtraEditors.TileItemElement businessTaxElement = new DevExpress.XtraEditors.TileItemElement();
+            businessTaxElement.Text = "<b><COLOR=Black><SIZE=+1>Business<br>Tax Sytem</SIZE><COLOR></b>";
+            businessTaxElement.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
 
-            taxx1b.Image = global::Pylon_Setup.Properties.Resources.tax_system_bussines_120;
-            taxx1b.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            taxx1b.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
-            tileItemBusinessTax.Elements.Add(taxx1b);
+            businessTaxElement.Image = global::Pylon_Setup.Properties.Resources.tax_system_bussines_120;
+            businessTaxElement.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            businessTaxElement.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
+            tileItemBusinessTax.Elements.Add(businessTaxElement);
             tileItemBusinessTax.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemBusinessTax.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
@@ -278,29 +278,29 @@ namespace Pylon_Setup
             tileControlHyper.ItemCheckMode = DevExpress.XtraEditors.TileItemCheckMode.Multiple;
 
             tileItemHyprerM.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement hrraa = new DevExpress.XtraEditors.TileItemElement();
-            hrraa.Text = "<b><COLOR=Black><SIZE=+1>Hyper<br>Μισθοδοσία</SIZE><COLOR></b>";
-            hrraa.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            tileItemHyprerM.Elements.Add(hrraa);
+            DevExpress.XtraEditors.TileItemElement hyperMText = new DevExpress.XtraEditors.TileItemElement();
+            hyperMText.Text = "<b><COLOR=Black><SIZE=+1>Hyper<br>Μισθοδοσία</SIZE><COLOR></b>";
+            hyperMText.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            tileItemHyprerM.Elements.Add(hyperMText);
 
-            DevExpress.XtraEditors.TileItemElement hrraa1 = new DevExpress.XtraEditors.TileItemElement();
-            hrraa1.Image = global::Pylon_Setup.Properties.Resources.hyper_Misthodosia_120;
-            hrraa1.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            hrraa1.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
-            tileItemHyprerM.Elements.Add(hrraa1);
+            DevExpress.XtraEditors.TileItemElement hyperMImage = new DevExpress.XtraEditors.TileItemElement();
+            hyperMImage.Image = global::Pylon_Setup.Properties.Resources.hyper_Misthodosia_120;
+            hyperMImage.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            hyperMImage.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
+            tileItemHyprerM.Elements.Add(hyperMImage);
             tileItemHyprerM.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemHyprerM.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemHyperLog.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement hrloga1 = new DevExpress.XtraEditors.TileItemElement();
-            hrloga1.Text = "<b><COLOR=Black><SIZE=+1>Hyper<br>Λογιστική</SIZE><COLOR></b>";
-            hrloga1.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            tileItemHyperLog.Elements.Add(hrloga1);
-            DevExpress.XtraEditors.TileItemElement hrloga2 = new DevExpress.XtraEditors.TileItemElement();
-            hrloga2.Image = global::Pylon_Setup.Properties.Resources.hyper_Logistiki_120;
-            hrloga2.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            hrloga2.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
-            tileItemHyperLog.Elements.Add(hrloga2);
+            DevExpress.XtraEditors.TileItemElement hyperLogText = new DevExpress.XtraEditors.TileItemElement();
+            hyperLogText.Text = "<b><COLOR=Black><SIZE=+1>Hyper<br>Λογιστική</SIZE><COLOR></b>";
+            hyperLogText.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            tileItemHyperLog.Elements.Add(hyperLogText);
+            DevExpress.XtraEditors.TileItemElement hyperLogImage = new DevExpress.XtraEditors.TileItemElement();
+            hyperLogImage.Image = global::Pylon_Setup.Properties.Resources.hyper_Logistiki_120;
+            hyperLogImage.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            hyperLogImage.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopCenter;
+            tileItemHyperLog.Elements.Add(hyperLogImage);
             tileItemHyperLog.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemHyperLog.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
@@ -309,24 +309,24 @@ namespace Pylon_Setup
             tileControlPylonHRM.ItemCheckMode = DevExpress.XtraEditors.TileItemCheckMode.Multiple;
 
             tileItemPylonHRM.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement mm5 = new DevExpress.XtraEditors.TileItemElement();
-            mm5.Text = "<b><COLOR=Black><SIZE=+1>PYLON<br>HRM</SIZE><COLOR></b>";
-            mm5.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            mm5.Image = global::Pylon_Setup.Properties.Resources.pylon_hrm_120_58x58;
-            mm5.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            mm5.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopLeft;
-            tileItemPylonHRM.Elements.Add(mm5);
+            DevExpress.XtraEditors.TileItemElement pylonHRMElement = new DevExpress.XtraEditors.TileItemElement();
+            pylonHRMElement.Text = "<b><COLOR=Black><SIZE=+1>PYLON<br>HRM</SIZE><COLOR></b>";
+            pylonHRMElement.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            pylonHRMElement.Image = global::Pylon_Setup.Properties.Resources.pylon_hrm_120_58x58;
+            pylonHRMElement.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            pylonHRMElement.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopLeft;
+            tileItemPylonHRM.Elements.Add(pylonHRMElement);
             tileItemPylonHRM.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemPylonHRM.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
 
             tileItemPylonAccOffice.Elements.Clear();
-            DevExpress.XtraEditors.TileItemElement logg5 = new DevExpress.XtraEditors.TileItemElement();
-            logg5.Text = "<b><COLOR=Black><SIZE=+1>PYLON<br>Accounting<br>Office</SIZE><COLOR></b>";
-            logg5.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
-            logg5.Image = global::Pylon_Setup.Properties.Resources.pylon_acc_120_58x58;
-            logg5.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
-            logg5.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopLeft;
-            tileItemPylonAccOffice.Elements.Add(logg5);
+            DevExpress.XtraEditors.TileItemElement pylonAccOfficeElement = new DevExpress.XtraEditors.TileItemElement();
+            pylonAccOfficeElement.Text = "<b><COLOR=Black><SIZE=+1>PYLON<br>Accounting<br>Office</SIZE><COLOR></b>";
+            pylonAccOfficeElement.TextAlignment = DevExpress.XtraEditors.TileItemContentAlignment.BottomLeft;
+            pylonAccOfficeElement.Image = global::Pylon_Setup.Properties.Resources.pylon_acc_120_58x58;
+            pylonAccOfficeElement.ImageScaleMode = DevExpress.XtraEditors.TileItemImageScaleMode.NoScale;
+            pylonAccOfficeElement.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopLeft;
+            tileItemPylonAccOffice.Elements.Add(pylonAccOfficeElement);
             tileItemPylonAccOffice.AppearanceItem.Normal.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             tileItemPylonAccOffice.AppearanceItem.Normal.BorderColor = System.Drawing.Color.FromArgb(255, 255, 255);
        

@@ -240,15 +240,15 @@ namespace Pylon_Setup {
         /// </summary>
         void XtraForm1_Load(object sender, System.EventArgs e) {
             copyright.Text=("Setup v"+System.Windows.Forms.Application.ProductVersion+" - Contoso Software "+System.DateTime.Now.Year+" ©");
-            var fe=DevExpress.Skins.SkinManager.GetSkinElement(DevExpress.Skins.SkinProductId.Form, DevExpress.LookAndFeel.UserLookAndFeel.Default, "FormFrameLeft");
-            fe.Image.SizingMargins=new DevExpress.Skins.SkinPaddingEdges(0);
-            fe.Color.SolidImageCenterColor=Color.FromArgb(43, 87, 154);
-            var fe1=DevExpress.Skins.SkinManager.GetSkinElement(DevExpress.Skins.SkinProductId.Form, DevExpress.LookAndFeel.UserLookAndFeel.Default, "FormFrameRight");
-            fe1.Image.SizingMargins=new DevExpress.Skins.SkinPaddingEdges(0);
-            fe1.Color.SolidImageCenterColor=Color.FromArgb(43, 87, 154);
-            var fe2=DevExpress.Skins.SkinManager.GetSkinElement(DevExpress.Skins.SkinProductId.Form, DevExpress.LookAndFeel.UserLookAndFeel.Default, "FormFrameBottom");
-            fe2.Image.SizingMargins=new DevExpress.Skins.SkinPaddingEdges(0);
-            fe2.Color.SolidImageCenterColor=Color.FromArgb(43, 87, 154);
+            var frameLeft=DevExpress.Skins.SkinManager.GetSkinElement(DevExpress.Skins.SkinProductId.Form, DevExpress.LookAndFeel.UserLookAndFeel.Default, "FormFrameLeft");
+            frameLeft.Image.SizingMargins=new DevExpress.Skins.SkinPaddingEdges(0);
+            frameLeft.Color.SolidImageCenterColor=Color.FromArgb(43, 87, 154);
+            var frameRight=DevExpress.Skins.SkinManager.GetSkinElement(DevExpress.Skins.SkinProductId.Form, DevExpress.LookAndFeel.UserLookAndFeel.Default, "FormFrameRight");
+            frameRight.Image.SizingMargins=new DevExpress.Skins.SkinPaddingEdges(0);
+            frameRight.Color.SolidImageCenterColor=Color.FromArgb(43, 87, 154);
+            var frameBottom=DevExpress.Skins.SkinManager.GetSkinElement(DevExpress.Skins.SkinProductId.Form, DevExpress.LookAndFeel.UserLookAndFeel.Default, "FormFrameBottom");
+            frameBottom.Image.SizingMargins=new DevExpress.Skins.SkinPaddingEdges(0);
+            frameBottom.Color.SolidImageCenterColor=Color.FromArgb(43, 87, 154);
             // The first button of the panel starts hidden; it is hidden again, together with the
             // others, when installation completes.
             windowsUIButtonPanel1.Buttons[0].Properties.Visible=false;
