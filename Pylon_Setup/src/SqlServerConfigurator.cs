@@ -1396,7 +1396,7 @@ namespace Pylon_Setup
                 {
                     conn.Open();
 
-                    int rows_affected = command.ExecuteNonQuery();
+                    command.ExecuteNonQuery();
                 }
                 catch (SqlException)
                 {

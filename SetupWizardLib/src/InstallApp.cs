@@ -342,7 +342,7 @@ namespace SetupWizardLib
 
                 WindowsIdentity wi = WindowsIdentity.GetCurrent();
 
-                FileSystemAccessRule f = new FileSystemAccessRule(wi.Name,
+                FileSystemAccessRule fullControlRule = new FileSystemAccessRule(wi.Name,
                 FileSystemRights.FullControl,
                 InheritanceFlags.ObjectInherit |
                 InheritanceFlags.ContainerInherit,
@@ -362,7 +362,7 @@ namespace SetupWizardLib
 
                 // ContainerInherit plus ObjectInherit applies full control to all subfolders and
                 // files.
-                dSecurity.AddAccessRule(f);
+                dSecurity.AddAccessRule(fullControlRule);
                 dInfo.SetAccessControl(dSecurity);
 
             }
@@ -370,10 +370,10 @@ namespace SetupWizardLib
 
         public bool CheckLocale ()
         {
-            CultureInfo ic = CultureInfo.CurrentCulture;
+            CultureInfo culture = CultureInfo.CurrentCulture;
             // Returns true only for this exact culture id. Neutral or related cultures do not
             // match.
-            if (ic.LCID == 1032)
+            if (culture.LCID == 1032)
             {
                 return true;
             }
@@ -770,7 +770,7 @@ namespace SetupWizardLib
                 try
                 {
                     myConnection.Open();
-                    int result = myCommand.ExecuteNonQuery();
+                    myCommand.ExecuteNonQuery();
                 }
                 catch (SqlException)
                 {
